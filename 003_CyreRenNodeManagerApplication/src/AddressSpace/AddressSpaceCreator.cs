@@ -145,11 +145,11 @@ namespace CyreRen.NodeManager.Application.AddressSpace
 
         private BaseInstanceState CreatePc(ISystemContext systemContext)
         {
-            var configType = DeviceConfigType.Pc;
+            var configType = DeviceConfigType.SystemUnit;
 
             var pc = new SystemUnitState(null);
             pc.Create(systemContext, null, new QualifiedName("PC"), new LocalizedText("en", "PC"), true);
-            moduleConfigService.ProcessConfig(pc, configType, "0", PcModuleType.Module0.ToString());
+            moduleConfigService.ProcessConfig(pc, configType, "0", PcModuleType.System.ToString());
 
             var genMethod = (MethodState)pc.FindChildBySymbolicName(null, "/MethodSet/GenerateNodeSetFile");
             genMethod.OnCallMethod = new GenericMethodCalledEventHandler(OnGenerateNodeSetFile);
@@ -186,7 +186,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
 
                     // Module0 is configured on the PC node itself, and Module1 gets no sub-device
                     // node.
-                    if (pcModuleType != PcModuleType.Module0 && pcModuleType != PcModuleType.Module1)
+                    if (pcModuleType != PcModuleType.System && pcModuleType != PcModuleType.Panel)
                     {
                         var moduleName = pcModuleType.ToString();
                         var pcSubDeviceModule = new PcModuleState(null);
@@ -218,7 +218,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
             // Keys and LEDs are added before ProcessConfig so its configuration can reach them.
             CreateKeys(panelModule, panelNumber);
             CreateLeds(panelModule, panelNumber);
-            moduleConfigService.ProcessConfig(panelModule, panelType, panelNumber.ToString(), PanelModuleType.Module0.ToString());
+            moduleConfigService.ProcessConfig(panelModule, panelType, panelNumber.ToString(), PanelModuleType.Panel.ToString());
             return panelModule;
         }
 
@@ -237,12 +237,12 @@ namespace CyreRen.NodeManager.Application.AddressSpace
 
                     // Module0 is configured on the panel node in CreatePanel, so it is skipped
                     // here.
-                    if (panelModuleType != PanelModuleType.Module0)
+                    if (panelModuleType != PanelModuleType.Panel)
                     {
                         var moduleName = panelModuleType.ToString();
                         var panelSubDeviceModule = new PanelModuleState(null);
                         panelSubDeviceModule.Create(systemContext, null, new QualifiedName(moduleName), new LocalizedText("en", moduleName), true);
-                        var panelType = GetPanelConfigType(panelNumber);
+                        var panelType = DeviceConfigType.PanelSubDevice;
                         moduleConfigService.ProcessConfig(panelSubDeviceModule, panelType, panelNumber.ToString(), panelModuleType.ToString());
                         panelSubDevice.AddChild(panelSubDeviceModule);
                     }

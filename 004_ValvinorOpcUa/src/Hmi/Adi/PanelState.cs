@@ -21,7 +21,7 @@ namespace Valvinor.OpcUa.Hmi.Adi
         /// <remarks />
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(17146u, "http://renberia.com/OpcUa/HMI/ADI/", namespaceUris);
+            return Opc.Ua.NodeId.Create(17146u, Namespaces.HmiADI, namespaceUris);
         }
 
         #region Initialization String

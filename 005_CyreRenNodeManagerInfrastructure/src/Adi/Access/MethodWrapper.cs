@@ -1020,7 +1020,7 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
             }
             if (state == null)
             {
-                state = Valvinor.OpcUa.Hmi.Adi.KeyCfgState.No;
+                state = Valvinor.OpcUa.Hmi.Adi.KeyCfgState.Invalid;
             }
 
             var value = new KeyCfgValuesDataType

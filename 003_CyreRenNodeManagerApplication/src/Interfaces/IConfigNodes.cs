@@ -1,0 +1,7 @@
+namespace CyreRen.NodeManager.Application.Interfaces
+{
+    public interface IConfigNodes
+    {
+        void Load();
+    }
+}

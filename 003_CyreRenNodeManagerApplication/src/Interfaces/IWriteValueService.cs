@@ -1,0 +1,9 @@
+using Opc.Ua;
+
+namespace CyreRen.NodeManager.Application.Interfaces
+{
+    public interface IWriteValueService
+    {
+        void WriteValue(BaseVariableState node, object value);
+    }
+}

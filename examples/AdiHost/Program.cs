@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Text.Json;
 using System.Threading;
 using CyreRen.Domain.Entities;
@@ -73,7 +74,7 @@ namespace AdiHost
             switch (words[0])
             {
                 case "browse":
-                    return string.Join(Environment.NewLine, server.Browse(nodeId).Select(r => $"{r.NodeClass} {r.BrowseName.Name} {r.NodeId}"));
+                    return string.Join(Environment.NewLine, server.Browse(nodeId).Select(r => r.ToString()));
                 case "read":
                     return Format(server.Read(nodeId));
                 case "write":
@@ -92,7 +93,9 @@ namespace AdiHost
 
         private static string Format(DataValue value)
         {
-            var text = value.Value is byte[] bytes ? string.Join(",", bytes) : value.Value is IEncodeable s ? JsonSerializer.Serialize<object>(s) : value.Value?.ToString();
+            var text = value.Value is byte[] bytes ? string.Join(",", bytes) : value.Value is IEncodeable s
+                ? string.Join(", ", s.GetType().GetProperties().Where(p => p.IsDefined(typeof(DataMemberAttribute), false)).Select(p => $"{p.Name}={p.GetValue(s)}"))
+                : value.Value?.ToString();
             return $"{text} [{value.StatusCode}]";
         }
 

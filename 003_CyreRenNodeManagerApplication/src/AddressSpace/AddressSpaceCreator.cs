@@ -184,7 +184,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
                 {
                     var pcModuleType = (PcModuleType)(byte)pcModuleNumber;
 
-                    // Module0 is configured on the PC node itself, and Module1 gets no sub-device
+                    // System is configured on the PC node itself, and Panel gets no sub-device
                     // node.
                     if (pcModuleType != PcModuleType.System && pcModuleType != PcModuleType.Panel)
                     {
@@ -235,7 +235,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
                 {
                     var panelModuleType = (PanelModuleType)(byte)panelModuleNumber;
 
-                    // Module0 is configured on the panel node in CreatePanel, so it is skipped
+                    // Panel is configured on the panel node in CreatePanel, so it is skipped
                     // here.
                     if (panelModuleType != PanelModuleType.Panel)
                     {

@@ -153,7 +153,7 @@ namespace Opc.Ua
     {
         public StatusCode(uint code) { Code = code; }
 
-        public uint Code { get; set; }
+        public uint Code { get; }
 
         public static bool IsGood(StatusCode code) => (code.Code & 0xC0000000) == 0;
         public static bool IsBad(StatusCode code) => (code.Code & 0x80000000) != 0;
@@ -196,7 +196,6 @@ namespace Opc.Ua
     /// <summary>A structure value: an IEncodeable body, or a body of unknown type kept as its bytes.</summary>
     public partial class ExtensionObject
     {
-        public ExtensionObject() { TypeId = ExpandedNodeId.Null; }
         public ExtensionObject(IEncodeable body) { TypeId = body.BinaryEncodingId; Encoding = ExtensionObjectEncoding.Binary; Body = body; }
         public ExtensionObject(ExpandedNodeId typeId, object body)
         {
@@ -210,7 +209,6 @@ namespace Opc.Ua
         /// <summary>An IEncodeable, or the body bytes of an unknown type.</summary>
         public object Body { get; set; }
 
-        public static object ToEncodeable(ExtensionObject value) => value?.Body as IEncodeable;
         public override string ToString() => Body is IEncodeable ? Body.ToString() : "ExtensionObject " + TypeId;
     }
 }

@@ -203,7 +203,6 @@ namespace Opc.Ua
 
         public void PushNamespace(string namespaceUri) { }
         public void PopNamespace() { }
-        public void Close() => m_writer.Flush();
         public void Dispose() => m_writer.Dispose();
 
         public void WriteBoolean(string fieldName, bool value) => m_writer.Write(value);
@@ -421,7 +420,6 @@ namespace Opc.Ua
 
         public void PushNamespace(string namespaceUri) { }
         public void PopNamespace() { }
-        public void Close() { }
         public void Dispose() => m_reader.Dispose();
 
         public bool ReadBoolean(string fieldName) => m_reader.ReadByte() != 0;

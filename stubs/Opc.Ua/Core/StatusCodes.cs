@@ -51,10 +51,8 @@ namespace Opc.Ua
         public static readonly ServiceResult Good = new ServiceResult(StatusCodes.Good);
 
         public ServiceResult(StatusCode code) { StatusCode = code; }
-        public ServiceResult(StatusCode code, string localizedText) { StatusCode = code; LocalizedText = localizedText; }
 
         public StatusCode StatusCode { get; }
-        public string LocalizedText { get; }
 
         /// <summary>A null result counts as Good.</summary>
         public static bool IsGood(ServiceResult result) => result == null || StatusCode.IsGood(result.StatusCode);
@@ -63,14 +61,13 @@ namespace Opc.Ua
         public static implicit operator ServiceResult(StatusCode code) => new ServiceResult(code);
         public static implicit operator ServiceResult(uint code) => new ServiceResult(code);
 
-        public override string ToString() => LocalizedText == null ? StatusCode.ToString() : StatusCode + " " + LocalizedText;
+        public override string ToString() => StatusCode.ToString();
     }
 
     public partial class ServiceResultException : Exception
     {
         public ServiceResultException(uint statusCode) : base(StatusCodes.GetName(statusCode)) { StatusCode = statusCode; }
         public ServiceResultException(uint statusCode, string message) : base(message) { StatusCode = statusCode; }
-        public ServiceResultException(ServiceResult result) : base(result.ToString()) { StatusCode = result.StatusCode.Code; }
 
         public uint StatusCode { get; }
     }

@@ -1000,7 +1000,7 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
             object state = null;
 
             // Unlike the other struct readers, results are ignored and missing or failed children
-            // fall back to empty strings and the No state, so this struct is always reported Good.
+            // fall back to empty strings and the Invalid state, so this struct is always reported Good.
             RaiseReadEvent(node, "/BuildDate", ref buildDate);
             RaiseReadEvent(node, "/UserInfo", ref userInfo);
             RaiseReadEvent(node, "/Version", ref version);

@@ -1,0 +1,47 @@
+using System.IO;
+using CyreRen.NodeManager.Application.Models;
+using CyreRen.NodeManager.Persistence.Dictionaries;
+using CyreRen.NodeManager.Persistence.Serialization;
+using Opc.Ua;
+using Xunit;
+
+namespace CyreRen.NodeManager.Tests
+{
+    public class EventNodeConfigTests
+    {
+        [Fact]
+        public void SavedEventNodesLoadBackUnderTheirNodeIds()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var saved = new DictRepository<NodeId, EventNodeType>();
+            var led = new EventNodeType
+            {
+                NodeId = new NodeId(42u, 3).ToString(),
+                IsConstant = true,
+                Methods = new[]
+                {
+                    new EventMethod { Type = "READ", Name = "AdiGetLed", Device = "3", Module = "Panel", Value = "5", Item = "0" },
+                    new EventMethod { Type = "WRITE", Name = "AdiSetLed", Device = "3", Module = "Panel", Value = "5", Item = "0" },
+                }
+            };
+            saved.Save(new NodeId(42u, 3), led);
+            saved.Save(new NodeId(43u, 3), new EventNodeType { NodeId = "ns=3;i=43", Methods = new EventMethod[0] });
+
+            try
+            {
+                new EventNodeConfig(new Serializer<EventNodeType[]>(), saved).Save(path);
+                var loaded = new DictRepository<NodeId, EventNodeType>();
+                new EventNodeConfig(new Serializer<EventNodeType[]>(), loaded).Load(path);
+
+                var back = loaded.Read(new NodeId(42u, 3));
+                Assert.Equal((led.NodeId, true), (back.NodeId, back.IsConstant));
+                Assert.Equal(led.Methods, back.Methods);
+                Assert.Equal(2, loaded.ReadAll().Count);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}

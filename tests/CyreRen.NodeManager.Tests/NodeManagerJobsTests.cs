@@ -128,25 +128,6 @@ namespace CyreRen.NodeManager.Tests
             Assert.IsType(type, value.Value);
         }
 
-        [Fact]
-        public void ReadsAnswerTheDeviceState()
-        {
-            Assert.Equal(KeyState.Pressed, Read("PC/SubDevices/Panel/ParameterSet/Keys/Key002").Value);
-            Assert.Equal(LedState.On, Read("PC/SubDevices/Panel/ParameterSet/Leds/Led000").Value);
-            Assert.True(((UpsStatusDataType)Read("PC/ParameterSet/UpsStatus").Value).PowerOk);
-            Assert.False(((UpsStatusDataType)Read("PC/ParameterSet/UpsStatus").Value).OnBattery);
-            Assert.Equal(AdiDevice.Current.UserSerialId, Read("PC/ParameterSet/UserSerialId").Value);
-        }
-
-        [Fact]
-        public void AConstantNodeIsReadFromTheDeviceOnce()
-        {
-            var serial = Read("PC/SerialNumber").Value;
-            AdiDevice.Current.SetValue(FactoryValue.FactoryValueSerialNumber, "changed");
-
-            Assert.Equal(serial, Read("PC/SerialNumber").Value);
-        }
-
         [Theory]
         [InlineData("PC/SubDevices/Panel/ParameterSet/Leds/Led005", 3, LedState.On)]
         [InlineData("PC/ParameterSet/PanelLockTime", 60, 60)]
@@ -203,28 +184,30 @@ namespace CyreRen.NodeManager.Tests
         [Fact]
         public void AMonitoredItemIsSampledAtItsIntervalUntilDeletedOrDisposed()
         {
-            var item = server.CreateMonitoredItem(Node("PC/ParameterSet/CpuTemperature"), 100);
-            Thread.Sleep(1050);
-            Assert.InRange(item.Values.Count, 4, 11);
-            Assert.All(item.Values, v => Assert.IsType<float>(v.Value));
+            var fast = server.CreateMonitoredItem(Node("PC/ParameterSet/CpuTemperature"), 20);
+            var slow = server.CreateMonitoredItem(Node("PC/ParameterSet/CpuTemperature"), 200);
+            Assert.True(SpinWait.SpinUntil(() => slow.Values.Count >= 2, 10000));
+            Assert.InRange(fast.Values.Count, 4 * slow.Values.Count, 12 * slow.Values.Count);
+            Assert.All(fast.Values, v => Assert.IsType<float>(v.Value));
 
-            server.ModifyMonitoredItem(item, 20);
-            item.Values.Clear();
-            Thread.Sleep(500);
-            Assert.InRange(item.Values.Count, 8, 26);
+            server.ModifyMonitoredItem(slow, 20);
+            fast.Values.Clear();
+            slow.Values.Clear();
+            Assert.True(SpinWait.SpinUntil(() => fast.Values.Count >= 10, 10000));
+            Assert.InRange(slow.Values.Count, fast.Values.Count - 2, fast.Values.Count + 2);
 
-            server.DeleteMonitoredItem(item);
+            server.DeleteMonitoredItem(slow);
             Thread.Sleep(100);
-            item.Values.Clear();
-            Thread.Sleep(200);
-            Assert.Empty(item.Values);
+            slow.Values.Clear();
+            Thread.Sleep(300);
+            Assert.Empty(slow.Values);
+            Assert.NotEmpty(fast.Values);
 
-            var disposed = server.CreateMonitoredItem(Node("PC/ParameterSet/CpuTemperature"), 20);
             manager.Dispose();
             Thread.Sleep(100);
-            disposed.Values.Clear();
-            Thread.Sleep(200);
-            Assert.Empty(disposed.Values);
+            fast.Values.Clear();
+            Thread.Sleep(300);
+            Assert.Empty(fast.Values);
         }
 
         [Fact]

@@ -15,7 +15,6 @@ namespace BR.Adi.Interop
     {
         /// <summary>ADI error codes left as the last P/Invoke error by failing calls.</summary>
         public const int NotSupported = 0x32;
-        public const int InvalidParameter = 0x57;
         public const int NotConnected = 0x48F;
 
         private const int Pc = -1;
@@ -54,8 +53,6 @@ namespace BR.Adi.Interop
         /// <summary>A PC-wide value (FactoryValue, FirmwareValue, StatisticsValue, TemperatureValue, VoltageValue, HardwareValue, KeyCfgValue).</summary>
         public void SetValue(Enum value, object data) => this.Put((value, Pc, None, None), data);
 
-        public void RemoveValue(Enum value) => this.Take((value, Pc, None, None));
-
         /// <summary>A value of one panel, read while that panel is selected and connected; it hides the PC-wide value of the same name.</summary>
         public void SetPanelValue(byte panel, Enum value, object data) => this.Put((value, panel, None, None), data);
 
@@ -64,11 +61,7 @@ namespace BR.Adi.Interop
         /// <summary>A PC module value (ModuleFactoryValue, ModuleFirmwareValue, ModuleStatisticsValue, ModuleTemperatureValue, ModuleFanValue).</summary>
         public void SetModuleValue(ModuleNumber module, byte item, Enum value, object data) => this.Put((value, Pc, (int)module, item), data);
 
-        public void RemoveModuleValue(ModuleNumber module, byte item, Enum value) => this.Take((value, Pc, (int)module, item));
-
         public void SetPanelModuleValue(byte panel, PanelModuleNumber module, byte item, Enum value, object data) => this.Put((value, panel, (int)module, item), data);
-
-        public void RemovePanelModuleValue(byte panel, PanelModuleNumber module, byte item, Enum value) => this.Take((value, panel, (int)module, item));
 
         /// <summary>
         /// Makes every call of the function (all its overloads) return false with this error code.
@@ -79,12 +72,6 @@ namespace BR.Adi.Interop
         /// Makes every call of the function throw EntryPointNotFoundException, as a missing native export does.
         /// </summary>
         public void SetFunctionMissing(string function) => this.missingFunctions.Add(function);
-
-        public void RestoreFunction(string function)
-        {
-            this.failingFunctions.Remove(function);
-            this.missingFunctions.Remove(function);
-        }
 
         internal static bool Fail(int errorCode)
         {
@@ -174,11 +161,6 @@ namespace BR.Adi.Interop
                 return false;
             }
 
-            if (panel >= this.Panels.Length)
-            {
-                return Fail(InvalidParameter);
-            }
-
             if (!this.Panels[panel].Connected)
             {
                 return Fail(NotConnected);
@@ -230,14 +212,6 @@ namespace BR.Adi.Interop
 
             foreach (var (value, data) in new (Enum, object)[]
             {
-                (FactoryValue.FactoryValueSerialNumber, "C2P1004711"),
-                (FactoryValue.FactoryValueModelNumber, "IPC-2200-A18"),
-                (FactoryValue.FactoryValueDeviceName, "Industrial PC 2200"),
-                (FactoryValue.FactoryValueManufacturer, "Sample Automation"),
-                (FactoryValue.FactoryValueRevision, "D0"),
-                (FactoryValue.FactoryValueCompatibilityId, (ushort)3),
-                (FactoryValue.FactoryValueProductCode, 0x2200u),
-                (FactoryValue.FactoryValueVendorId, 0x1A2Bu),
                 (FactoryValue.FactoryValueDvi1ResolutionHorizontal, (ushort)1920),
                 (FactoryValue.FactoryValueDvi1ResolutionVertical, (ushort)1080),
                 (FactoryValue.FactoryValueDvi2ResolutionHorizontal, (ushort)1280),
@@ -247,10 +221,7 @@ namespace BR.Adi.Interop
                 (FirmwareValue.FirmwareValueBiosDate, "2021-06-14"),
                 (StatisticsValue.ADI_DEVICE_ON_HOURS, 12345u),
                 (StatisticsValue.ADI_DEVICE_ON_CYCLES, 321u),
-                (StatisticsValue.ADI_UPS_ON_HOURS, 4000u),
-                (StatisticsValue.ADI_UPS_ON_CYCLES, 40u),
                 (TemperatureValue.ADI_CPU, 48),
-                (TemperatureValue.ADI_BOARD, 38),
                 (TemperatureValue.ADI_UPS_BATTERY, 30),
                 (VoltageValue.ADI_CMOS_BATTERY, 3012),
                 (VoltageValue.ADI_UPS_BATTERY, 24100),
@@ -296,14 +267,12 @@ namespace BR.Adi.Interop
 
                 foreach (var (value, data) in new (Enum, object)[]
                 {
-                    (HardwareValue.HardwareValueAddress, (int)panel),
                     (StatisticsValue.ADI_BACKLIGHT_ON_HOURS, 9000u + panel),
                     (StatisticsValue.ADI_BACKLIGHT_ON_CYCLES, 300u + panel),
                     (TemperatureValue.ADI_PANEL_INT_HIGH, 41),
                     (FirmwareValue.FirmwareValuePanelVersion, "2.10"),
                     (FactoryValue.FactoryValuePanelSerialNumber, "P" + (5000 + panel)),
                     (FactoryValue.FactoryValuePanelModelNumber, "PNL-15-T"),
-                    (FactoryValue.FactoryValuePanelDeviceName, "Panel 15 inch"),
                     (FactoryValue.FactoryValuePanelRevision, "B1"),
                     (FactoryValue.FactoryValuePanelCompatibilityId, (ushort)2),
                     (FactoryValue.FactoryValuePanelProductCode, 0x1500u),
@@ -341,7 +310,6 @@ namespace BR.Adi.Interop
                 (ModuleStatisticsValue.ADI_MODULE_UPS_ON_HOURS, 400.25f),
                 (ModuleStatisticsValue.ADI_MODULE_UPS_ON_CYCLES, 12u),
                 (ModuleTemperatureValue.ADI_MODULE_TEMPERATURE_CURRENT, 42f),
-                (ModuleTemperatureValue.ADI_MODULE_TEMPERATURE_MINIMUM, 18f),
                 (ModuleTemperatureValue.ADI_MODULE_TEMPERATURE_MAXIMUM, 61f),
                 (ModuleFanValue.ADI_MODULE_FAN_SPEED, (short)2400),
                 (ModuleFanValue.ADI_MODULE_FAN_ON_HOURS, 800.75f),
@@ -354,7 +322,6 @@ namespace BR.Adi.Interop
                     (ModuleFactoryValue.ModuleFactoryValuepanelModuleFamily, family),
                     (ModuleFactoryValue.ModuleFactoryValueSerialNumber, "M" + (7000 + family)),
                     (ModuleFactoryValue.ModuleFactoryValueModelNumber, model),
-                    (ModuleFactoryValue.ModuleFactoryValueDeviceName, model + " module"),
                     (ModuleFactoryValue.ModuleFactoryValueManufacturer, "Sample Automation"),
                     (ModuleFactoryValue.ModuleFactoryValueRevision, "A2"),
                     (ModuleFactoryValue.ModuleFactoryValueCompatibilityId, (ushort)1),

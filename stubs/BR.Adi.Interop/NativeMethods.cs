@@ -45,27 +45,17 @@ namespace BR.Adi.Interop
         PANEL_PARA,
         UpsStatus,
         HardwareValueCmosBatteryState,
-        HardwareValueAddress,
         HardwareValueHandwheel,
     }
 
     public enum FactoryValue
     {
-        FactoryValueSerialNumber,
-        FactoryValueModelNumber,
-        FactoryValueDeviceName,
-        FactoryValueManufacturer,
-        FactoryValueRevision,
-        FactoryValueCompatibilityId,
-        FactoryValueProductCode,
-        FactoryValueVendorId,
         FactoryValueDvi1ResolutionHorizontal,
         FactoryValueDvi1ResolutionVertical,
         FactoryValueDvi2ResolutionHorizontal,
         FactoryValueDvi2ResolutionVertical,
         FactoryValuePanelSerialNumber,
         FactoryValuePanelModelNumber,
-        FactoryValuePanelDeviceName,
         FactoryValuePanelRevision,
         FactoryValuePanelCompatibilityId,
         FactoryValuePanelProductCode,
@@ -88,14 +78,11 @@ namespace BR.Adi.Interop
         ADI_DEVICE_ON_CYCLES,
         ADI_BACKLIGHT_ON_HOURS,
         ADI_BACKLIGHT_ON_CYCLES,
-        ADI_UPS_ON_HOURS,
-        ADI_UPS_ON_CYCLES,
     }
 
     public enum TemperatureValue
     {
         ADI_CPU,
-        ADI_BOARD,
         ADI_PANEL_INT_HIGH,
         ADI_UPS_BATTERY,
     }
@@ -120,7 +107,6 @@ namespace BR.Adi.Interop
         ModuleFactoryValuepanelModuleFamily,
         ModuleFactoryValueSerialNumber,
         ModuleFactoryValueModelNumber,
-        ModuleFactoryValueDeviceName,
         ModuleFactoryValueManufacturer,
         ModuleFactoryValueRevision,
         ModuleFactoryValueCompatibilityId,
@@ -146,7 +132,6 @@ namespace BR.Adi.Interop
     public enum ModuleTemperatureValue
     {
         ADI_MODULE_TEMPERATURE_CURRENT,
-        ADI_MODULE_TEMPERATURE_MINIMUM,
         ADI_MODULE_TEMPERATURE_MAXIMUM,
     }
 
@@ -187,11 +172,6 @@ namespace BR.Adi.Interop
             if (!device.Enter(nameof(AdiSelectPanel)))
             {
                 return false;
-            }
-
-            if (panelNumber >= device.Panels.Length)
-            {
-                return AdiDevice.Fail(AdiDevice.InvalidParameter);
             }
 
             device.SelectedPanel = panelNumber;

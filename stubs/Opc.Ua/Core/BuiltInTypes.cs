@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace Opc.Ua
 {
-    public enum IdType { Numeric = 0, String = 1, Guid = 2, Opaque = 3 }
+    public enum IdType { Numeric = 0 }
 
     public partial class NodeId : IEquatable<NodeId>
     {
@@ -12,18 +12,17 @@ namespace Opc.Ua
 
         public NodeId(uint value) : this(value, 0) { }
         public NodeId(uint value, ushort namespaceIndex) { Identifier = value; NamespaceIndex = namespaceIndex; IdType = IdType.Numeric; }
-        public NodeId(string value, ushort namespaceIndex) { Identifier = value; NamespaceIndex = namespaceIndex; IdType = IdType.String; }
 
         public ushort NamespaceIndex { get; }
         public IdType IdType { get; }
-        /// <summary>A boxed uint for numeric ids, a string for string ids.</summary>
+        /// <summary>A boxed uint for numeric ids.</summary>
         public object Identifier { get; }
 
         public static bool IsNull(NodeId nodeId)
         {
             if (nodeId is null) return true;
             if (nodeId.NamespaceIndex != 0) return false;
-            return nodeId.IdType == IdType.Numeric ? (uint)nodeId.Identifier == 0 : string.IsNullOrEmpty(nodeId.Identifier as string);
+            return (uint)nodeId.Identifier == 0;
         }
 
         /// <summary>The id in the namespace with the URI; throws when the table lacks the URI.</summary>
@@ -47,7 +46,6 @@ namespace Opc.Ua
                 text = text.Substring(semicolon + 1);
             }
             if (text.StartsWith("i=", StringComparison.Ordinal)) return new NodeId(uint.Parse(text.Substring(2), CultureInfo.InvariantCulture), ns);
-            if (text.StartsWith("s=", StringComparison.Ordinal)) return new NodeId(text.Substring(2), ns);
             throw new ServiceResultException(StatusCodes.BadNodeIdInvalid, "Invalid NodeId: " + text);
         }
 
@@ -55,7 +53,7 @@ namespace Opc.Ua
 
         public override string ToString()
         {
-            string id = IdType == IdType.Numeric ? "i=" + ((uint)Identifier).ToString(CultureInfo.InvariantCulture) : "s=" + Identifier;
+            string id = "i=" + ((uint)Identifier).ToString(CultureInfo.InvariantCulture);
             return NamespaceIndex == 0 ? id : "ns=" + NamespaceIndex.ToString(CultureInfo.InvariantCulture) + ";" + id;
         }
 
@@ -68,46 +66,31 @@ namespace Opc.Ua
 
     public partial class ExpandedNodeId : IEquatable<ExpandedNodeId>
     {
-        public static readonly ExpandedNodeId Null = new ExpandedNodeId(NodeId.Null);
-
-        public ExpandedNodeId(uint value) : this(new NodeId(value)) { }
         public ExpandedNodeId(uint value, string namespaceUri) { InnerNodeId = new NodeId(value, 0); NamespaceUri = namespaceUri; }
         public ExpandedNodeId(NodeId nodeId) { InnerNodeId = nodeId ?? NodeId.Null; }
-        public ExpandedNodeId(NodeId nodeId, string namespaceUri, uint serverIndex) { InnerNodeId = nodeId ?? NodeId.Null; NamespaceUri = namespaceUri; ServerIndex = serverIndex; }
+        public ExpandedNodeId(NodeId nodeId, string namespaceUri) { InnerNodeId = nodeId ?? NodeId.Null; NamespaceUri = namespaceUri; }
 
         internal NodeId InnerNodeId { get; }
         public string NamespaceUri { get; }
-        public uint ServerIndex { get; }
-        public ushort NamespaceIndex => InnerNodeId.NamespaceIndex;
-        public IdType IdType => InnerNodeId.IdType;
         public object Identifier => InnerNodeId.Identifier;
-        public bool IsAbsolute => NamespaceUri != null || ServerIndex > 0;
+        public bool IsAbsolute => NamespaceUri != null;
 
-        public static bool IsNull(ExpandedNodeId nodeId) => nodeId is null || (nodeId.NamespaceUri == null && NodeId.IsNull(nodeId.InnerNodeId));
-
-        /// <summary>The local NodeId; null when the URI is not in the table or the id is on another server.</summary>
+        /// <summary>The local NodeId; null when the URI is not in the table.</summary>
         public static NodeId ToNodeId(ExpandedNodeId nodeId, NamespaceTable namespaceTable)
         {
             if (nodeId is null) return null;
-            if (nodeId.ServerIndex > 0) return null;
             if (nodeId.NamespaceUri == null) return nodeId.InnerNodeId;
             int index = namespaceTable == null ? -1 : namespaceTable.GetIndex(nodeId.NamespaceUri);
             if (index < 0) return null;
-            return nodeId.IdType == IdType.Numeric ? new NodeId((uint)nodeId.Identifier, (ushort)index) : new NodeId((string)nodeId.Identifier, (ushort)index);
+            return new NodeId((uint)nodeId.Identifier, (ushort)index);
         }
 
         public static implicit operator ExpandedNodeId(NodeId nodeId) => nodeId is null ? null : new ExpandedNodeId(nodeId);
         public static explicit operator NodeId(ExpandedNodeId nodeId) => nodeId is null ? null : nodeId.NamespaceUri == null ? nodeId.InnerNodeId : throw new InvalidCastException("The ExpandedNodeId has a namespace URI.");
 
-        public override string ToString()
-        {
-            if (NamespaceUri == null) return InnerNodeId.ToString();
-            return "nsu=" + NamespaceUri + ";" + InnerNodeId;
-        }
-
-        public bool Equals(ExpandedNodeId other) => other is not null && NamespaceUri == other.NamespaceUri && ServerIndex == other.ServerIndex && InnerNodeId.Equals(other.InnerNodeId);
-        public override bool Equals(object obj) => obj is ExpandedNodeId e ? Equals(e) : obj is NodeId n && NamespaceUri == null && ServerIndex == 0 && InnerNodeId.Equals(n);
-        public override int GetHashCode() => NamespaceUri == null && ServerIndex == 0 ? InnerNodeId.GetHashCode() : HashCode.Combine(NamespaceUri, ServerIndex, InnerNodeId);
+        public bool Equals(ExpandedNodeId other) => other is not null && NamespaceUri == other.NamespaceUri && InnerNodeId.Equals(other.InnerNodeId);
+        public override bool Equals(object obj) => obj is ExpandedNodeId e ? Equals(e) : obj is NodeId n && NamespaceUri == null && InnerNodeId.Equals(n);
+        public override int GetHashCode() => NamespaceUri == null ? InnerNodeId.GetHashCode() : HashCode.Combine(NamespaceUri, InnerNodeId);
         public static bool operator ==(ExpandedNodeId a, ExpandedNodeId b) => a is null ? b is null : a.Equals(b);
         public static bool operator !=(ExpandedNodeId a, ExpandedNodeId b) => !(a == b);
     }
@@ -121,7 +104,6 @@ namespace Opc.Ua
         public ushort NamespaceIndex { get; }
 
         public static bool IsNull(QualifiedName value) => value is null || (value.NamespaceIndex == 0 && string.IsNullOrEmpty(value.Name));
-        public static implicit operator QualifiedName(string name) => name == null ? null : new QualifiedName(name);
 
         public override string ToString() => NamespaceIndex == 0 ? Name : NamespaceIndex.ToString(CultureInfo.InvariantCulture) + ":" + Name;
         public bool Equals(QualifiedName other) => other is not null && NamespaceIndex == other.NamespaceIndex && Name == other.Name;
@@ -159,7 +141,6 @@ namespace Opc.Ua
         public static bool IsBad(StatusCode code) => (code.Code & 0x80000000) != 0;
 
         public static implicit operator StatusCode(uint code) => new StatusCode(code);
-        public static explicit operator uint(StatusCode code) => code.Code;
 
         public override string ToString() => StatusCodes.GetName(Code) ?? "0x" + Code.ToString("X8", CultureInfo.InvariantCulture);
         public bool Equals(StatusCode other) => Code == other.Code;
@@ -177,10 +158,6 @@ namespace Opc.Ua
 
         public object Value { get; set; }
         public StatusCode StatusCode { get; set; }
-        public DateTime SourceTimestamp { get; set; }
-        public DateTime ServerTimestamp { get; set; }
-
-        public override string ToString() => Value + " " + StatusCode;
     }
 
     /// <summary>A value with its built-in type, as carried in the binary encoding.</summary>
@@ -188,27 +165,18 @@ namespace Opc.Ua
     {
         public Variant(object value) { Value = value; }
         public object Value { get; set; }
-        public override string ToString() => Value?.ToString();
     }
 
-    public enum ExtensionObjectEncoding : byte { None = 0, Binary = 1, Xml = 2 }
+    public enum ExtensionObjectEncoding : byte { Binary = 1 }
 
-    /// <summary>A structure value: an IEncodeable body, or a body of unknown type kept as its bytes.</summary>
+    /// <summary>A structure value: an IEncodeable body.</summary>
     public partial class ExtensionObject
     {
-        public ExtensionObject(IEncodeable body) { TypeId = body.BinaryEncodingId; Encoding = ExtensionObjectEncoding.Binary; Body = body; }
-        public ExtensionObject(ExpandedNodeId typeId, object body)
-        {
-            TypeId = typeId;
-            Body = body;
-            Encoding = body == null ? ExtensionObjectEncoding.None : ExtensionObjectEncoding.Binary;
-        }
+        public ExtensionObject(IEncodeable body) { Body = body; }
 
-        public ExpandedNodeId TypeId { get; set; }
-        public ExtensionObjectEncoding Encoding { get; set; }
-        /// <summary>An IEncodeable, or the body bytes of an unknown type.</summary>
+        /// <summary>An IEncodeable.</summary>
         public object Body { get; set; }
 
-        public override string ToString() => Body is IEncodeable ? Body.ToString() : "ExtensionObject " + TypeId;
+        public override string ToString() => Body.ToString();
     }
 }

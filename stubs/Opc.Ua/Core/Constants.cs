@@ -44,14 +44,11 @@ namespace Opc.Ua
         /// <summary>Increments the counter atomically and returns the new value as a uint.</summary>
         public static uint IncrementIdentifier(ref long identifier) => (uint)Interlocked.Increment(ref identifier);
 
-        /// <summary>Value equality, element by element for arrays and lists, IsEqual for IEncodeables.</summary>
+        /// <summary>Value equality, element by element for arrays and lists.</summary>
         public static bool IsEqual(object value1, object value2)
         {
             if (ReferenceEquals(value1, value2)) return true;
             if (value1 == null || value2 == null) return false;
-            if (value1 is IEncodeable e1) return value2 is IEncodeable e2 && e1.IsEqual(e2);
-            if (value1 is ExtensionObject x1)
-                return value2 is ExtensionObject x2 && x1.TypeId == x2.TypeId && IsEqual(x1.Body, x2.Body);
             if (value1 is IList l1 && !(value1 is string))
             {
                 if (!(value2 is IList l2) || l1.Count != l2.Count) return false;
@@ -62,38 +59,29 @@ namespace Opc.Ua
             return value1.Equals(value2);
         }
 
-        /// <summary>A deep copy of arrays and ICloneables; immutable values are returned as they are.</summary>
+        /// <summary>Immutable values are returned as they are.</summary>
         public static object Clone(object value)
         {
-            if (value == null) return null;
-            if (value is Array array)
-            {
-                Array copy = (Array)array.Clone();
-                for (int ii = 0; ii < copy.Length; ii++) copy.SetValue(Clone(copy.GetValue(ii)), ii);
-                return copy;
-            }
-            if (value is ICloneable cloneable && !(value is string)) return cloneable.Clone();
-            if (value is ExtensionObject x) return new ExtensionObject(x.TypeId, Clone(x.Body)) { Encoding = x.Encoding };
             return value;
         }
     }
 
     public enum NodeClass
     {
-        Unspecified = 0, Object = 1, Variable = 2, Method = 4, ObjectType = 8, VariableType = 16, ReferenceType = 32, DataType = 64, View = 128
+        Unspecified = 0, Object = 1, Variable = 2, Method = 4
     }
 
     [Flags]
-    public enum NodeStateChangeMasks { None = 0, Children = 1, References = 2, NonValue = 4, Value = 8, Deleted = 16 }
+    public enum NodeStateChangeMasks { Children = 1 }
 
     public static partial class AccessLevels
     {
-        public const byte None = 0, CurrentRead = 1, CurrentWrite = 2, CurrentReadOrWrite = 3;
+        public const byte CurrentRead = 1, CurrentWrite = 2, CurrentReadOrWrite = 3;
     }
 
     public static partial class ValueRanks
     {
-        public const int Scalar = -1, OneDimension = 1;
+        public const int Scalar = -1;
     }
 
     public static partial class ReferenceTypeIds
@@ -103,14 +91,14 @@ namespace Opc.Ua
 
     public static partial class ObjectIds
     {
-        public static readonly NodeId Argument_Encoding_DefaultXml = new NodeId(297u), Argument_Encoding_DefaultBinary = new NodeId(298u);
-        public static readonly NodeId Range_Encoding_DefaultXml = new NodeId(885u), Range_Encoding_DefaultBinary = new NodeId(886u);
-        public static readonly NodeId EUInformation_Encoding_DefaultXml = new NodeId(888u), EUInformation_Encoding_DefaultBinary = new NodeId(889u);
+        public static readonly NodeId Argument_Encoding_DefaultBinary = new NodeId(298u);
+        public static readonly NodeId Range_Encoding_DefaultBinary = new NodeId(886u);
+        public static readonly NodeId EUInformation_Encoding_DefaultBinary = new NodeId(889u);
     }
 
     public static partial class ObjectTypeIds
     {
-        public static readonly NodeId BaseObjectType = new NodeId(58u), FolderType = new NodeId(61u);
+        public static readonly NodeId FolderType = new NodeId(61u);
     }
 
     public static partial class VariableTypeIds
@@ -120,8 +108,6 @@ namespace Opc.Ua
 
     public static partial class DataTypeIds
     {
-        public static readonly NodeId Boolean = new NodeId(1u), Byte = new NodeId(3u), UInt16 = new NodeId(5u), Int32 = new NodeId(6u), UInt32 = new NodeId(7u);
-        public static readonly NodeId Float = new NodeId(10u), String = new NodeId(12u), LocalizedText = new NodeId(21u), BaseDataType = new NodeId(24u);
-        public static readonly NodeId Argument = new NodeId(296u), Range = new NodeId(884u), EUInformation = new NodeId(887u);
+        public static readonly NodeId BaseDataType = new NodeId(24u);
     }
 }

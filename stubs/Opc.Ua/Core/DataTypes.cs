@@ -1,5 +1,4 @@
 // Stands in for the OPC UA SDK (Opc.Ua.Core): the ns=0 structures Argument, Range, EUInformation and RolePermissionType.
-using System;
 using System.Collections.Generic;
 
 namespace Opc.Ua
@@ -12,9 +11,7 @@ namespace Opc.Ua
         public uint[] ArrayDimensions { get; set; }
         public LocalizedText Description { get; set; }
 
-        public ExpandedNodeId TypeId => DataTypeIds.Argument;
         public ExpandedNodeId BinaryEncodingId => ObjectIds.Argument_Encoding_DefaultBinary;
-        public ExpandedNodeId XmlEncodingId => ObjectIds.Argument_Encoding_DefaultXml;
 
         public void Encode(IEncoder encoder)
         {
@@ -36,8 +33,6 @@ namespace Opc.Ua
 
         public bool IsEqual(IEncodeable encodeable) => encodeable is Argument other && Name == other.Name && DataType == other.DataType
             && ValueRank == other.ValueRank && Utils.IsEqual(ArrayDimensions, other.ArrayDimensions) && Description == other.Description;
-        public object Clone() { Argument clone = (Argument)MemberwiseClone(); clone.ArrayDimensions = (uint[])ArrayDimensions?.Clone(); return clone; }
-        public override string ToString() => Name;
     }
 
     public partial class Range : IEncodeable
@@ -45,14 +40,11 @@ namespace Opc.Ua
         public double Low { get; set; }
         public double High { get; set; }
 
-        public ExpandedNodeId TypeId => DataTypeIds.Range;
         public ExpandedNodeId BinaryEncodingId => ObjectIds.Range_Encoding_DefaultBinary;
-        public ExpandedNodeId XmlEncodingId => ObjectIds.Range_Encoding_DefaultXml;
 
         public void Encode(IEncoder encoder) { encoder.WriteDouble("Low", Low); encoder.WriteDouble("High", High); }
         public void Decode(IDecoder decoder) { Low = decoder.ReadDouble("Low"); High = decoder.ReadDouble("High"); }
         public bool IsEqual(IEncodeable encodeable) => encodeable is Range other && Low.Equals(other.Low) && High.Equals(other.High);
-        public object Clone() => MemberwiseClone();
         public override string ToString() => "[" + Low + ".." + High + "]";
     }
 
@@ -63,9 +55,7 @@ namespace Opc.Ua
         public LocalizedText DisplayName { get; set; }
         public LocalizedText Description { get; set; }
 
-        public ExpandedNodeId TypeId => DataTypeIds.EUInformation;
         public ExpandedNodeId BinaryEncodingId => ObjectIds.EUInformation_Encoding_DefaultBinary;
-        public ExpandedNodeId XmlEncodingId => ObjectIds.EUInformation_Encoding_DefaultXml;
 
         public void Encode(IEncoder encoder)
         {
@@ -85,18 +75,14 @@ namespace Opc.Ua
 
         public bool IsEqual(IEncodeable encodeable) => encodeable is EUInformation other && NamespaceUri == other.NamespaceUri
             && UnitId == other.UnitId && DisplayName == other.DisplayName && Description == other.Description;
-        public object Clone() => MemberwiseClone();
         public override string ToString() => DisplayName?.Text;
     }
 
     public partial class RolePermissionType
     {
-        public NodeId RoleId { get; set; }
-        public uint Permissions { get; set; }
     }
 
     public partial class RolePermissionTypeCollection : List<RolePermissionType>
     {
-        public RolePermissionTypeCollection() { }
     }
 }

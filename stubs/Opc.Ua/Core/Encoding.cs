@@ -6,11 +6,9 @@ using System.Text;
 
 namespace Opc.Ua
 {
-    public partial interface IEncodeable : ICloneable
+    public partial interface IEncodeable
     {
-        ExpandedNodeId TypeId { get; }
         ExpandedNodeId BinaryEncodingId { get; }
-        ExpandedNodeId XmlEncodingId { get; }
         void Encode(IEncoder encoder);
         void Decode(IDecoder decoder);
         bool IsEqual(IEncodeable encodeable);
@@ -19,75 +17,43 @@ namespace Opc.Ua
     public partial interface IServiceMessageContext
     {
         NamespaceTable NamespaceUris { get; }
-        StringTable ServerUris { get; }
     }
 
     public partial class ServiceMessageContext : IServiceMessageContext
     {
         public NamespaceTable NamespaceUris { get; set; } = new NamespaceTable();
-        public StringTable ServerUris { get; set; } = new StringTable();
     }
 
     public partial interface IEncoder
     {
-        IServiceMessageContext Context { get; }
         void PushNamespace(string namespaceUri);
         void PopNamespace();
         void WriteBoolean(string fieldName, bool value);
-        void WriteSByte(string fieldName, sbyte value);
-        void WriteByte(string fieldName, byte value);
-        void WriteInt16(string fieldName, short value);
         void WriteUInt16(string fieldName, ushort value);
         void WriteInt32(string fieldName, int value);
         void WriteUInt32(string fieldName, uint value);
-        void WriteInt64(string fieldName, long value);
-        void WriteUInt64(string fieldName, ulong value);
         void WriteFloat(string fieldName, float value);
         void WriteDouble(string fieldName, double value);
         void WriteString(string fieldName, string value);
-        void WriteDateTime(string fieldName, DateTime value);
-        void WriteGuid(string fieldName, Guid value);
-        void WriteByteString(string fieldName, byte[] value);
         void WriteNodeId(string fieldName, NodeId value);
-        void WriteExpandedNodeId(string fieldName, ExpandedNodeId value);
-        void WriteStatusCode(string fieldName, StatusCode value);
-        void WriteQualifiedName(string fieldName, QualifiedName value);
         void WriteLocalizedText(string fieldName, LocalizedText value);
-        void WriteVariant(string fieldName, Variant value);
-        void WriteExtensionObject(string fieldName, ExtensionObject value);
-        void WriteEncodeable(string fieldName, IEncodeable value, Type systemType);
         void WriteEnumerated(string fieldName, Enum value);
         void WriteUInt32Array(string fieldName, IList<uint> values);
     }
 
     public partial interface IDecoder
     {
-        IServiceMessageContext Context { get; }
         void PushNamespace(string namespaceUri);
         void PopNamespace();
         bool ReadBoolean(string fieldName);
-        sbyte ReadSByte(string fieldName);
-        byte ReadByte(string fieldName);
-        short ReadInt16(string fieldName);
         ushort ReadUInt16(string fieldName);
         int ReadInt32(string fieldName);
         uint ReadUInt32(string fieldName);
-        long ReadInt64(string fieldName);
-        ulong ReadUInt64(string fieldName);
         float ReadFloat(string fieldName);
         double ReadDouble(string fieldName);
         string ReadString(string fieldName);
-        DateTime ReadDateTime(string fieldName);
-        Guid ReadGuid(string fieldName);
-        byte[] ReadByteString(string fieldName);
         NodeId ReadNodeId(string fieldName);
-        ExpandedNodeId ReadExpandedNodeId(string fieldName);
-        StatusCode ReadStatusCode(string fieldName);
-        QualifiedName ReadQualifiedName(string fieldName);
         LocalizedText ReadLocalizedText(string fieldName);
-        Variant ReadVariant(string fieldName);
-        ExtensionObject ReadExtensionObject(string fieldName);
-        IEncodeable ReadEncodeable(string fieldName, Type systemType);
         Enum ReadEnumerated(string fieldName, Type enumType);
         uint[] ReadUInt32Array(string fieldName);
     }
@@ -95,38 +61,17 @@ namespace Opc.Ua
     /// <summary>Built-in type ids of the binary encoding, as in a Variant's encoding byte.</summary>
     internal static class BuiltIn
     {
-        public const byte Null = 0, Boolean = 1, SByte = 2, Byte = 3, Int16 = 4, UInt16 = 5, Int32 = 6, UInt32 = 7, Int64 = 8, UInt64 = 9;
-        public const byte Float = 10, Double = 11, String = 12, DateTime = 13, Guid = 14, ByteString = 15, NodeId = 17, ExpandedNodeId = 18;
-        public const byte StatusCode = 19, QualifiedName = 20, LocalizedText = 21, ExtensionObject = 22, Variant = 24;
+        public const byte Int32 = 6, String = 12, LocalizedText = 21, ExtensionObject = 22;
 
         public static byte Of(Type type)
         {
-            if (type.IsEnum) return Int32;
             switch (Type.GetTypeCode(type))
             {
-                case TypeCode.Boolean: return Boolean;
-                case TypeCode.SByte: return SByte;
-                case TypeCode.Byte: return Byte;
-                case TypeCode.Int16: return Int16;
-                case TypeCode.UInt16: return UInt16;
                 case TypeCode.Int32: return Int32;
-                case TypeCode.UInt32: return UInt32;
-                case TypeCode.Int64: return Int64;
-                case TypeCode.UInt64: return UInt64;
-                case TypeCode.Single: return Float;
-                case TypeCode.Double: return Double;
                 case TypeCode.String: return String;
-                case TypeCode.DateTime: return DateTime;
             }
-            if (type == typeof(Guid)) return Guid;
-            if (type == typeof(byte[])) return ByteString;
-            if (type == typeof(NodeId)) return NodeId;
-            if (type == typeof(ExpandedNodeId)) return ExpandedNodeId;
-            if (type == typeof(StatusCode)) return StatusCode;
-            if (type == typeof(QualifiedName)) return QualifiedName;
             if (type == typeof(LocalizedText)) return LocalizedText;
-            if (type == typeof(ExtensionObject) || typeof(IEncodeable).IsAssignableFrom(type)) return ExtensionObject;
-            if (type == typeof(object) || type == typeof(Variant)) return Variant;
+            if (type == typeof(ExtensionObject)) return ExtensionObject;
             throw new ServiceResultException(StatusCodes.BadEncodingError, "No built-in type for " + type.FullName);
         }
 
@@ -134,28 +79,7 @@ namespace Opc.Ua
         {
             switch (builtInType)
             {
-                case Boolean: return typeof(bool);
-                case SByte: return typeof(sbyte);
-                case Byte: return typeof(byte);
-                case Int16: return typeof(short);
-                case UInt16: return typeof(ushort);
-                case Int32: return typeof(int);
-                case UInt32: return typeof(uint);
-                case Int64: return typeof(long);
-                case UInt64: return typeof(ulong);
-                case Float: return typeof(float);
-                case Double: return typeof(double);
-                case String: return typeof(string);
-                case DateTime: return typeof(DateTime);
-                case Guid: return typeof(Guid);
-                case ByteString: return typeof(byte[]);
-                case NodeId: return typeof(NodeId);
-                case ExpandedNodeId: return typeof(ExpandedNodeId);
-                case StatusCode: return typeof(StatusCode);
-                case QualifiedName: return typeof(QualifiedName);
-                case LocalizedText: return typeof(LocalizedText);
                 case ExtensionObject: return typeof(ExtensionObject);
-                case Variant: return typeof(object);
             }
             throw new ServiceResultException(StatusCodes.BadDecodingError, "Unsupported built-in type " + builtInType);
         }
@@ -170,7 +94,7 @@ namespace Opc.Ua
         public BinaryEncoder(Stream stream, IServiceMessageContext context)
         {
             m_writer = new BinaryWriter(stream, new UTF8Encoding(false), true);
-            Context = context ?? new ServiceMessageContext();
+            Context = context;
         }
 
         public IServiceMessageContext Context { get; }
@@ -179,10 +103,9 @@ namespace Opc.Ua
         internal ISet<ushort> UsedNamespaces { get; set; }
 
         /// <summary>Makes the encoder write namespace indexes of the given table instead of the context's.</summary>
-        public void SetMappingTables(NamespaceTable namespaceUris, StringTable serverUris)
+        public void SetMappingTables(NamespaceTable namespaceUris)
         {
             m_namespaceMappings = null;
-            if (namespaceUris == null) return;
             string[] uris = Context.NamespaceUris.ToArray();
             m_namespaceMappings = new ushort[uris.Length];
             for (int ii = 0; ii < uris.Length; ii++)
@@ -206,26 +129,14 @@ namespace Opc.Ua
         public void Dispose() => m_writer.Dispose();
 
         public void WriteBoolean(string fieldName, bool value) => m_writer.Write(value);
-        public void WriteSByte(string fieldName, sbyte value) => m_writer.Write(value);
         public void WriteByte(string fieldName, byte value) => m_writer.Write(value);
-        public void WriteInt16(string fieldName, short value) => m_writer.Write(value);
         public void WriteUInt16(string fieldName, ushort value) => m_writer.Write(value);
         public void WriteInt32(string fieldName, int value) => m_writer.Write(value);
         public void WriteUInt32(string fieldName, uint value) => m_writer.Write(value);
-        public void WriteInt64(string fieldName, long value) => m_writer.Write(value);
-        public void WriteUInt64(string fieldName, ulong value) => m_writer.Write(value);
         public void WriteFloat(string fieldName, float value) => m_writer.Write(value);
         public void WriteDouble(string fieldName, double value) => m_writer.Write(value);
 
         public void WriteString(string fieldName, string value) => WriteByteString(null, value == null ? null : Encoding.UTF8.GetBytes(value));
-
-        public void WriteDateTime(string fieldName, DateTime value)
-        {
-            long ticks = value.ToUniversalTime().Ticks - 504911232000000000L;
-            m_writer.Write(ticks < 0 ? 0L : ticks);
-        }
-
-        public void WriteGuid(string fieldName, Guid value) => m_writer.Write(value.ToByteArray());
 
         public void WriteByteString(string fieldName, byte[] value)
         {
@@ -234,49 +145,33 @@ namespace Opc.Ua
             m_writer.Write(value);
         }
 
-        public void WriteNodeId(string fieldName, NodeId value) => WriteNodeId(value ?? NodeId.Null, 0);
+        public void WriteNodeId(string fieldName, NodeId value) => WriteNodeId(value);
 
-        private void WriteNodeId(NodeId value, byte flags)
+        private void WriteNodeId(NodeId value)
         {
             ushort ns = MapNamespace(value.NamespaceIndex);
-            if (value.IdType == IdType.Numeric)
-            {
-                uint id = (uint)value.Identifier;
-                if (ns == 0 && id <= byte.MaxValue) { m_writer.Write((byte)(0x00 | flags)); m_writer.Write((byte)id); }
-                else if (ns <= byte.MaxValue && id <= ushort.MaxValue) { m_writer.Write((byte)(0x01 | flags)); m_writer.Write((byte)ns); m_writer.Write((ushort)id); }
-                else { m_writer.Write((byte)(0x02 | flags)); m_writer.Write(ns); m_writer.Write(id); }
-            }
-            else
-            {
-                m_writer.Write((byte)(0x03 | flags));
-                m_writer.Write(ns);
-                WriteString(null, (string)value.Identifier);
-            }
+            uint id = (uint)value.Identifier;
+            if (ns == 0 && id <= byte.MaxValue) { m_writer.Write((byte)0x00); m_writer.Write((byte)id); }
+            else if (ns <= byte.MaxValue && id <= ushort.MaxValue) { m_writer.Write((byte)0x01); m_writer.Write((byte)ns); m_writer.Write((ushort)id); }
+            else { m_writer.Write((byte)0x02); m_writer.Write(ns); m_writer.Write(id); }
         }
 
         /// <summary>A URI that the context's table holds is written as its namespace index.</summary>
         public void WriteExpandedNodeId(string fieldName, ExpandedNodeId value)
         {
-            value = value ?? ExpandedNodeId.Null;
             string uri = value.NamespaceUri;
             NodeId nodeId = value.InnerNodeId;
             if (uri != null && Context.NamespaceUris.GetIndex(uri) >= 0)
             {
-                nodeId = ExpandedNodeId.ToNodeId(new ExpandedNodeId(nodeId, uri, 0), Context.NamespaceUris);
-                uri = null;
+                nodeId = ExpandedNodeId.ToNodeId(new ExpandedNodeId(nodeId, uri), Context.NamespaceUris);
             }
-            byte flags = (byte)((uri != null ? 0x80 : 0) | (value.ServerIndex > 0 ? 0x40 : 0));
-            WriteNodeId(nodeId, flags);
-            if (uri != null) WriteString(null, uri);
-            if (value.ServerIndex > 0) m_writer.Write(value.ServerIndex);
+            WriteNodeId(nodeId);
         }
-
-        public void WriteStatusCode(string fieldName, StatusCode value) => m_writer.Write(value.Code);
 
         public void WriteQualifiedName(string fieldName, QualifiedName value)
         {
-            m_writer.Write(value == null ? (ushort)0 : MapNamespace(value.NamespaceIndex));
-            WriteString(null, value?.Name);
+            m_writer.Write(MapNamespace(value.NamespaceIndex));
+            WriteString(null, value.Name);
         }
 
         public void WriteLocalizedText(string fieldName, LocalizedText value)
@@ -291,16 +186,6 @@ namespace Opc.Ua
 
         private void WriteVariantValue(object value)
         {
-            if (value is Variant variant) value = variant.Value;
-            if (value == null) { m_writer.Write(BuiltIn.Null); return; }
-            if (value is Array array && !(value is byte[]))
-            {
-                byte elementType = BuiltIn.Of(array.GetType().GetElementType());
-                m_writer.Write((byte)(elementType | 0x80));
-                m_writer.Write(array.Length);
-                foreach (object element in array) WriteScalar(elementType, element);
-                return;
-            }
             byte type = BuiltIn.Of(value.GetType());
             m_writer.Write(type);
             WriteScalar(type, value);
@@ -310,37 +195,18 @@ namespace Opc.Ua
         {
             switch (type)
             {
-                case BuiltIn.Boolean: WriteBoolean(null, (bool)value); break;
-                case BuiltIn.SByte: WriteSByte(null, (sbyte)value); break;
-                case BuiltIn.Byte: WriteByte(null, (byte)value); break;
-                case BuiltIn.Int16: WriteInt16(null, (short)value); break;
-                case BuiltIn.UInt16: WriteUInt16(null, (ushort)value); break;
                 case BuiltIn.Int32: WriteInt32(null, Convert.ToInt32(value)); break;
-                case BuiltIn.UInt32: WriteUInt32(null, (uint)value); break;
-                case BuiltIn.Int64: WriteInt64(null, (long)value); break;
-                case BuiltIn.UInt64: WriteUInt64(null, (ulong)value); break;
-                case BuiltIn.Float: WriteFloat(null, (float)value); break;
-                case BuiltIn.Double: WriteDouble(null, (double)value); break;
                 case BuiltIn.String: WriteString(null, (string)value); break;
-                case BuiltIn.DateTime: WriteDateTime(null, (DateTime)value); break;
-                case BuiltIn.Guid: WriteGuid(null, (Guid)value); break;
-                case BuiltIn.ByteString: WriteByteString(null, (byte[])value); break;
-                case BuiltIn.NodeId: WriteNodeId(null, (NodeId)value); break;
-                case BuiltIn.ExpandedNodeId: WriteExpandedNodeId(null, (ExpandedNodeId)value); break;
-                case BuiltIn.StatusCode: WriteStatusCode(null, (StatusCode)value); break;
-                case BuiltIn.QualifiedName: WriteQualifiedName(null, (QualifiedName)value); break;
                 case BuiltIn.LocalizedText: WriteLocalizedText(null, (LocalizedText)value); break;
                 case BuiltIn.ExtensionObject:
-                    WriteExtensionObject(null, value as ExtensionObject ?? (value == null ? null : new ExtensionObject((IEncodeable)value)));
+                    WriteExtensionObject(null, value as ExtensionObject);
                     break;
-                default: WriteVariantValue(value); break;
             }
         }
 
-        /// <summary>An IEncodeable body is written under its BinaryEncodingId; a byte[] body as it is.</summary>
+        /// <summary>An IEncodeable body is written under its BinaryEncodingId.</summary>
         public void WriteExtensionObject(string fieldName, ExtensionObject value)
         {
-            if (value == null) { WriteNodeId(null, NodeId.Null); m_writer.Write((byte)0); return; }
             if (value.Body is IEncodeable encodeable)
             {
                 WriteNodeId(null, ToLocalNodeId(encodeable.BinaryEncodingId));
@@ -350,11 +216,7 @@ namespace Opc.Ua
                     using (BinaryEncoder encoder = new BinaryEncoder(body, Context)) encodeable.Encode(encoder);
                     WriteByteString(null, body.ToArray());
                 }
-                return;
             }
-            WriteNodeId(null, ToLocalNodeId(value.TypeId));
-            m_writer.Write((byte)value.Encoding);
-            if (value.Encoding != ExtensionObjectEncoding.None) WriteByteString(null, (byte[])value.Body);
         }
 
         private NodeId ToLocalNodeId(ExpandedNodeId id)
@@ -364,7 +226,6 @@ namespace Opc.Ua
             return nodeId;
         }
 
-        public void WriteEncodeable(string fieldName, IEncodeable value, Type systemType) => value.Encode(this);
         public void WriteEnumerated(string fieldName, Enum value) => m_writer.Write(Convert.ToInt32(value));
 
         public void WriteUInt32Array(string fieldName, IList<uint> values)
@@ -387,7 +248,7 @@ namespace Opc.Ua
         public BinaryDecoder(Stream stream, IServiceMessageContext context)
         {
             m_reader = new BinaryReader(stream, new UTF8Encoding(false), true);
-            Context = context ?? new ServiceMessageContext();
+            Context = context;
         }
 
         public IServiceMessageContext Context { get; }
@@ -395,10 +256,9 @@ namespace Opc.Ua
         internal bool EndOfStream => m_reader.BaseStream.Position >= m_reader.BaseStream.Length;
 
         /// <summary>Maps the namespace indexes of the stream (those of the given table) onto the context's table.</summary>
-        public void SetMappingTables(NamespaceTable namespaceUris, StringTable serverUris)
+        public void SetMappingTables(NamespaceTable namespaceUris)
         {
             m_namespaceMappings = null;
-            if (namespaceUris == null) return;
             m_namespaceUris = namespaceUris.ToArray();
             m_namespaceMappings = new ushort[m_namespaceUris.Length];
             for (int ii = 0; ii < m_namespaceUris.Length; ii++)
@@ -423,14 +283,10 @@ namespace Opc.Ua
         public void Dispose() => m_reader.Dispose();
 
         public bool ReadBoolean(string fieldName) => m_reader.ReadByte() != 0;
-        public sbyte ReadSByte(string fieldName) => m_reader.ReadSByte();
         public byte ReadByte(string fieldName) => m_reader.ReadByte();
-        public short ReadInt16(string fieldName) => m_reader.ReadInt16();
         public ushort ReadUInt16(string fieldName) => m_reader.ReadUInt16();
         public int ReadInt32(string fieldName) => m_reader.ReadInt32();
         public uint ReadUInt32(string fieldName) => m_reader.ReadUInt32();
-        public long ReadInt64(string fieldName) => m_reader.ReadInt64();
-        public ulong ReadUInt64(string fieldName) => m_reader.ReadUInt64();
         public float ReadFloat(string fieldName) => m_reader.ReadSingle();
         public double ReadDouble(string fieldName) => m_reader.ReadDouble();
 
@@ -439,14 +295,6 @@ namespace Opc.Ua
             byte[] bytes = ReadByteString(null);
             return bytes == null ? null : Encoding.UTF8.GetString(bytes);
         }
-
-        public DateTime ReadDateTime(string fieldName)
-        {
-            long ticks = m_reader.ReadInt64();
-            return ticks <= 0 ? DateTime.MinValue : new DateTime(ticks + 504911232000000000L, DateTimeKind.Utc);
-        }
-
-        public Guid ReadGuid(string fieldName) => new Guid(ReadBytes(16));
 
         public byte[] ReadByteString(string fieldName)
         {
@@ -470,7 +318,6 @@ namespace Opc.Ua
                 case 0x00: return new NodeId(m_reader.ReadByte(), 0);
                 case 0x01: { ushort ns = MapNamespace(m_reader.ReadByte()); return new NodeId(m_reader.ReadUInt16(), ns); }
                 case 0x02: { ushort ns = MapNamespace(m_reader.ReadUInt16()); return new NodeId(m_reader.ReadUInt32(), ns); }
-                case 0x03: { ushort ns = MapNamespace(m_reader.ReadUInt16()); return new NodeId(ReadString(null), ns); }
             }
             throw new ServiceResultException(StatusCodes.BadDecodingError, "Unsupported NodeId encoding 0x" + encoding.ToString("X2"));
         }
@@ -479,14 +326,8 @@ namespace Opc.Ua
         {
             byte encoding = m_reader.ReadByte();
             NodeId nodeId = ReadNodeId(encoding);
-            string uri = (encoding & 0x80) != 0 ? ReadString(null) : null;
-            uint serverIndex = (encoding & 0x40) != 0 ? m_reader.ReadUInt32() : 0;
-            if (uri != null)
-                nodeId = nodeId.IdType == IdType.Numeric ? new NodeId((uint)nodeId.Identifier, 0) : new NodeId((string)nodeId.Identifier, 0);
-            return new ExpandedNodeId(nodeId, uri, serverIndex);
+            return new ExpandedNodeId(nodeId);
         }
-
-        public StatusCode ReadStatusCode(string fieldName) => m_reader.ReadUInt32();
 
         public QualifiedName ReadQualifiedName(string fieldName)
         {
@@ -524,41 +365,22 @@ namespace Opc.Ua
         {
             switch (type)
             {
-                case BuiltIn.Boolean: return ReadBoolean(null);
-                case BuiltIn.SByte: return ReadSByte(null);
-                case BuiltIn.Byte: return ReadByte(null);
-                case BuiltIn.Int16: return ReadInt16(null);
-                case BuiltIn.UInt16: return ReadUInt16(null);
                 case BuiltIn.Int32: return ReadInt32(null);
-                case BuiltIn.UInt32: return ReadUInt32(null);
-                case BuiltIn.Int64: return ReadInt64(null);
-                case BuiltIn.UInt64: return ReadUInt64(null);
-                case BuiltIn.Float: return ReadFloat(null);
-                case BuiltIn.Double: return ReadDouble(null);
                 case BuiltIn.String: return ReadString(null);
-                case BuiltIn.DateTime: return ReadDateTime(null);
-                case BuiltIn.Guid: return ReadGuid(null);
-                case BuiltIn.ByteString: return ReadByteString(null);
-                case BuiltIn.NodeId: return ReadNodeId(null);
-                case BuiltIn.ExpandedNodeId: return ReadExpandedNodeId(null);
-                case BuiltIn.StatusCode: return ReadStatusCode(null);
-                case BuiltIn.QualifiedName: return ReadQualifiedName(null);
                 case BuiltIn.LocalizedText: return ReadLocalizedText(null);
                 case BuiltIn.ExtensionObject: return ReadExtensionObject(null);
-                case BuiltIn.Variant: return ReadVariantValue();
             }
             throw new ServiceResultException(StatusCodes.BadDecodingError, "Unsupported built-in type " + type);
         }
 
-        /// <summary>Bodies of Argument, Range and EUInformation are decoded; other bodies are kept as their bytes.</summary>
+        /// <summary>Bodies of Argument, Range and EUInformation are decoded.</summary>
         public ExtensionObject ReadExtensionObject(string fieldName)
         {
             NodeId typeId = ReadNodeId(null);
             ExtensionObjectEncoding encoding = (ExtensionObjectEncoding)m_reader.ReadByte();
-            if (encoding == ExtensionObjectEncoding.None) return new ExtensionObject(typeId, null);
             byte[] body = ReadByteString(null);
             IEncodeable known = null;
-            if (encoding == ExtensionObjectEncoding.Binary && typeId.NamespaceIndex == 0 && typeId.IdType == IdType.Numeric)
+            if (encoding == ExtensionObjectEncoding.Binary && typeId.NamespaceIndex == 0)
             {
                 switch ((uint)typeId.Identifier)
                 {
@@ -567,16 +389,8 @@ namespace Opc.Ua
                     case 889: known = new EUInformation(); break;
                 }
             }
-            if (known == null) return new ExtensionObject(typeId, body) { Encoding = encoding };
             using (BinaryDecoder decoder = new BinaryDecoder(body, Context)) known.Decode(decoder);
             return new ExtensionObject(known);
-        }
-
-        public IEncodeable ReadEncodeable(string fieldName, Type systemType)
-        {
-            IEncodeable value = (IEncodeable)Activator.CreateInstance(systemType);
-            value.Decode(this);
-            return value;
         }
 
         public Enum ReadEnumerated(string fieldName, Type enumType) => (Enum)Enum.ToObject(enumType, m_reader.ReadInt32());

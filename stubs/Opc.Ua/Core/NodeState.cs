@@ -17,14 +17,12 @@ namespace Opc.Ua
     public partial interface ISystemContext
     {
         NamespaceTable NamespaceUris { get; }
-        StringTable ServerUris { get; }
         INodeIdFactory NodeIdFactory { get; }
     }
 
     public partial class SystemContext : ISystemContext
     {
         public NamespaceTable NamespaceUris { get; set; } = new NamespaceTable();
-        public StringTable ServerUris { get; set; } = new StringTable();
         public INodeIdFactory NodeIdFactory { get; set; }
     }
 
@@ -63,12 +61,9 @@ namespace Opc.Ua
         public LocalizedText Description { get; set; }
         /// <summary>Defaults to the browse name's name.</summary>
         public string SymbolicName { get => m_symbolicName ?? BrowseName?.Name; set => m_symbolicName = value; }
-        public object Handle { get; set; }
         public RolePermissionTypeCollection RolePermissions { get; set; }
         public RolePermissionTypeCollection UserRolePermissions { get; set; }
         public NodeStateChangeMasks ChangeMasks { get; set; }
-
-        public override string ToString() => NodeClass + " " + BrowseName + " " + NodeId;
 
         #region Create and Initialize
         /// <summary>
@@ -81,9 +76,7 @@ namespace Opc.Ua
             Initialize(context);
             if (!QualifiedName.IsNull(browseName)) BrowseName = browseName;
             if (displayName != null) DisplayName = displayName;
-            else if (!QualifiedName.IsNull(browseName)) DisplayName = new LocalizedText(browseName.Name);
             if (assignNodeIds) AssignNodeIds(context, nodeId);
-            else if (!NodeId.IsNull(nodeId)) NodeId = nodeId;
         }
 
         private void AssignNodeIds(ISystemContext context, NodeId rootId)
@@ -140,8 +133,6 @@ namespace Opc.Ua
             DisplayName = source.DisplayName;
             Description = source.Description;
             m_symbolicName = source.m_symbolicName;
-            RolePermissions = source.RolePermissions;
-            UserRolePermissions = source.UserRolePermissions;
             m_references = source.m_references == null ? null : new List<IReference>(source.m_references);
 
             foreach (BaseInstanceState sourceChild in source.GetChildren(context))
@@ -202,7 +193,6 @@ namespace Opc.Ua
         {
             child.Parent = this;
             (m_children ??= new List<BaseInstanceState>()).Add(child);
-            ChangeMasks |= NodeStateChangeMasks.Children;
         }
 
         public void RemoveChild(BaseInstanceState child)
@@ -210,13 +200,10 @@ namespace Opc.Ua
             if (m_children != null && m_children.Remove(child))
             {
                 child.Parent = null;
-                ChangeMasks |= NodeStateChangeMasks.Children;
             }
         }
 
-        public BaseInstanceState FindChild(ISystemContext context, QualifiedName browseName) => FindChild(context, browseName, false, null);
-
-        /// <summary>Finds (or, when createOrReplace, adds or replaces) a child by browse name; generated classes override it for their typed children.</summary>
+        /// <summary>Finds a child by browse name; generated classes override it for their typed children.</summary>
         protected virtual BaseInstanceState FindChild(ISystemContext context, QualifiedName browseName, bool createOrReplace, BaseInstanceState replacement)
         {
             if (QualifiedName.IsNull(browseName)) return null;
@@ -225,19 +212,8 @@ namespace Opc.Ua
                 for (int ii = 0; ii < m_children.Count; ii++)
                 {
                     if (m_children[ii].BrowseName != browseName) continue;
-                    if (createOrReplace && replacement != null && replacement != m_children[ii])
-                    {
-                        m_children[ii].Parent = null;
-                        m_children[ii] = replacement;
-                        replacement.Parent = this;
-                    }
                     return m_children[ii];
                 }
-            }
-            if (createOrReplace && replacement != null)
-            {
-                AddChild(replacement);
-                return replacement;
             }
             return null;
         }
@@ -286,7 +262,6 @@ namespace Opc.Ua
         {
             if (ReferenceExists(referenceTypeId, isInverse, targetId)) return;
             (m_references ??= new List<IReference>()).Add(new NodeStateReference(referenceTypeId, isInverse, targetId));
-            ChangeMasks |= NodeStateChangeMasks.References;
         }
 
         public bool ReferenceExists(NodeId referenceTypeId, bool isInverse, ExpandedNodeId targetId)
@@ -311,8 +286,6 @@ namespace Opc.Ua
         /// <summary>The reference from the parent to this node.</summary>
         public NodeId ReferenceTypeId { get; set; }
         public NodeId TypeDefinitionId { get; set; }
-        public NodeId ModellingRuleId { get; set; }
-        public uint NumericId { get; set; }
 
         protected virtual NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris) => null;
 
@@ -327,8 +300,6 @@ namespace Opc.Ua
             {
                 ReferenceTypeId = instance.ReferenceTypeId;
                 TypeDefinitionId = instance.TypeDefinitionId;
-                ModellingRuleId = instance.ModellingRuleId;
-                NumericId = instance.NumericId;
             }
             base.Initialize(context, source);
         }
@@ -337,15 +308,11 @@ namespace Opc.Ua
     public partial class BaseObjectState : BaseInstanceState
     {
         public BaseObjectState(NodeState parent) : base(NodeClass.Object, parent) { }
-
-        protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris) => ObjectTypeIds.BaseObjectType;
     }
 
     public partial class FolderState : BaseObjectState
     {
         public FolderState(NodeState parent) : base(parent) { }
-
-        protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris) => ObjectTypeIds.FolderType;
     }
 
     public partial class BaseVariableState : BaseInstanceState
@@ -359,7 +326,7 @@ namespace Opc.Ua
             AccessLevel = UserAccessLevel = AccessLevels.CurrentRead;
         }
 
-        public object Value { get => m_value; set { m_value = value; ChangeMasks |= NodeStateChangeMasks.Value; } }
+        public object Value { get => m_value; set { m_value = value; } }
         public NodeId DataType { get; set; }
         public int ValueRank { get; set; }
         public IList<uint> ArrayDimensions { get; set; }
@@ -402,26 +369,6 @@ namespace Opc.Ua
             }
             base.Initialize(context, source);
         }
-
-        /// <summary>The value as T; a structure held in an ExtensionObject (or an array of them) gives its body.</summary>
-        internal static T ToTyped<T>(object value)
-        {
-            if (value is T typed) return typed;
-            if (value is ExtensionObject extension && extension.Body is T body) return body;
-            if (value is ExtensionObject[] extensions && typeof(T).IsArray)
-            {
-                Type elementType = typeof(T).GetElementType();
-                Array array = Array.CreateInstance(elementType, extensions.Length);
-                for (int ii = 0; ii < extensions.Length; ii++)
-                {
-                    object element = extensions[ii]?.Body;
-                    if (element != null && !elementType.IsInstanceOfType(element)) return default;
-                    array.SetValue(element, ii);
-                }
-                return (T)(object)array;
-            }
-            return default;
-        }
     }
 
     public partial class BaseDataVariableState : BaseVariableState
@@ -431,25 +378,14 @@ namespace Opc.Ua
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris) => VariableTypeIds.BaseDataVariableType;
     }
 
-    public partial class BaseDataVariableState<T> : BaseDataVariableState
-    {
-        public BaseDataVariableState(NodeState parent) : base(parent) { }
-
-        public new T Value { get => ToTyped<T>(base.Value); set => base.Value = value; }
-    }
-
     public partial class PropertyState : BaseVariableState
     {
         public PropertyState(NodeState parent) : base(parent) { }
-
-        protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris) => VariableTypeIds.PropertyType;
     }
 
     public partial class PropertyState<T> : PropertyState
     {
         public PropertyState(NodeState parent) : base(parent) { }
-
-        public new T Value { get => ToTyped<T>(base.Value); set => base.Value = value; }
     }
 
     public partial class MethodState : BaseInstanceState
@@ -463,8 +399,6 @@ namespace Opc.Ua
             UserExecutable = true;
         }
 
-        public static NodeState Construct(NodeState parent) => new MethodState(parent);
-
         public bool Executable { get; set; }
         public bool UserExecutable { get; set; }
         /// <summary>Called by Call (and so by Invoke) when set.</summary>
@@ -473,22 +407,19 @@ namespace Opc.Ua
         public PropertyState<Argument[]> InputArguments
         {
             get => m_inputArguments;
-            set { if (!ReferenceEquals(m_inputArguments, value)) ChangeMasks |= NodeStateChangeMasks.Children; m_inputArguments = value; }
+            set { m_inputArguments = value; }
         }
 
         public PropertyState<Argument[]> OutputArguments
         {
             get => m_outputArguments;
-            set { if (!ReferenceEquals(m_outputArguments, value)) ChangeMasks |= NodeStateChangeMasks.Children; m_outputArguments = value; }
+            set { m_outputArguments = value; }
         }
 
-        /// <summary>BadNotExecutable when not Executable; else Call. An empty output list is first sized to the OutputArguments.</summary>
+        /// <summary>BadNotExecutable when not Executable; else Call.</summary>
         public ServiceResult Invoke(ISystemContext context, NodeId objectId, IList<object> inputArguments, IList<object> outputArguments)
         {
             if (!Executable) return StatusCodes.BadNotExecutable;
-            Argument[] outputs = OutputArguments?.Value;
-            if (outputArguments.Count == 0 && outputs != null)
-                for (int ii = 0; ii < outputs.Length; ii++) outputArguments.Add(null);
             return Call(context, objectId, inputArguments, outputArguments);
         }
 
@@ -521,13 +452,13 @@ namespace Opc.Ua
             if (browseName.NamespaceIndex == 0 && browseName.Name == "InputArguments")
             {
                 if (createOrReplace && InputArguments == null)
-                    InputArguments = replacement as PropertyState<Argument[]> ?? new PropertyState<Argument[]>(this);
+                    InputArguments = new PropertyState<Argument[]>(this);
                 return InputArguments;
             }
             if (browseName.NamespaceIndex == 0 && browseName.Name == "OutputArguments")
             {
                 if (createOrReplace && OutputArguments == null)
-                    OutputArguments = replacement as PropertyState<Argument[]> ?? new PropertyState<Argument[]>(this);
+                    OutputArguments = new PropertyState<Argument[]>(this);
                 return OutputArguments;
             }
             return base.FindChild(context, browseName, createOrReplace, replacement);

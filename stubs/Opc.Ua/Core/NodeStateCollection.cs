@@ -1,5 +1,4 @@
 // Stands in for the OPC UA SDK (Opc.Ua.Core): NodeStateCollection and the binary node tree format (shared/nodestate-binary.md).
-using System;
 using System.Collections.Generic;
 using System.IO;
 
@@ -22,7 +21,7 @@ namespace Opc.Ua
         /// </summary>
         public void SaveAsBinary(ISystemContext context, Stream ostrm)
         {
-            ServiceMessageContext messageContext = new ServiceMessageContext { NamespaceUris = context.NamespaceUris, ServerUris = context.ServerUris ?? new StringTable() };
+            ServiceMessageContext messageContext = new ServiceMessageContext { NamespaceUris = context.NamespaceUris };
 
             SortedSet<ushort> used = new SortedSet<ushort>();
             using (BinaryEncoder probe = new BinaryEncoder(Stream.Null, messageContext) { UsedNamespaces = used })
@@ -37,7 +36,7 @@ namespace Opc.Ua
                 encoder.WriteInt32(null, localTable.Count - 1);
                 for (uint ii = 1; ii < localTable.Count; ii++) encoder.WriteString(null, localTable.GetString(ii));
                 encoder.WriteInt32(null, -1);
-                encoder.SetMappingTables(localTable, null);
+                encoder.SetMappingTables(localTable);
                 foreach (NodeState node in this) Save(context, encoder, node);
             }
         }
@@ -50,7 +49,7 @@ namespace Opc.Ua
 
         internal static void Load(ISystemContext context, Stream istrm, bool updateTables, IList<NodeState> nodes)
         {
-            ServiceMessageContext messageContext = new ServiceMessageContext { NamespaceUris = context.NamespaceUris, ServerUris = context.ServerUris ?? new StringTable() };
+            ServiceMessageContext messageContext = new ServiceMessageContext { NamespaceUris = context.NamespaceUris };
             MemoryStream buffer = new MemoryStream();
             istrm.CopyTo(buffer);
             buffer.Position = 0;
@@ -67,7 +66,7 @@ namespace Opc.Ua
                 }
                 count = decoder.ReadInt32(null);
                 for (int ii = 0; ii < count; ii++) decoder.ReadString(null);
-                decoder.SetMappingTables(streamTable, null);
+                decoder.SetMappingTables(streamTable);
 
                 while (!decoder.EndOfStream) nodes.Add(Read(context, decoder, null));
             }
@@ -157,7 +156,6 @@ namespace Opc.Ua
             node.Description = description;
             node.ReferenceTypeId = referenceTypeId;
             node.TypeDefinitionId = typeDefinitionId;
-            node.NumericId = numericId;
 
             if (node is BaseVariableState variable)
             {
@@ -185,7 +183,6 @@ namespace Opc.Ua
             count = decoder.ReadInt32(null);
             for (int ii = 0; ii < count; ii++) Read(context, decoder, node);
 
-            node.ChangeMasks = NodeStateChangeMasks.None;
             return node;
         }
     }

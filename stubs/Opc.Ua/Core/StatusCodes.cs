@@ -15,18 +15,14 @@ namespace Opc.Ua
         public const uint BadEncodingError = 0x80060000;
         public const uint BadDecodingError = 0x80070000;
         public const uint BadTimeout = 0x800A0000;
-        public const uint BadUserAccessDenied = 0x801F0000;
         public const uint BadRequestCancelledByClient = 0x802C0000;
         public const uint BadNodeIdInvalid = 0x80330000;
         public const uint BadNodeIdUnknown = 0x80340000;
         public const uint BadAttributeIdInvalid = 0x80350000;
-        public const uint BadNotReadable = 0x803A0000;
         public const uint BadNotWritable = 0x803B0000;
         public const uint BadNotSupported = 0x803D0000;
         public const uint BadNotFound = 0x803E0000;
         public const uint BadNotImplemented = 0x80400000;
-        public const uint BadBrowseNameInvalid = 0x80600000;
-        public const uint BadTypeMismatch = 0x80740000;
         public const uint BadMethodInvalid = 0x80750000;
         public const uint BadRequestTimeout = 0x80850000;
         public const uint BadNotConnected = 0x808A0000;
@@ -58,7 +54,6 @@ namespace Opc.Ua
         public static bool IsGood(ServiceResult result) => result == null || StatusCode.IsGood(result.StatusCode);
         public static bool IsBad(ServiceResult result) => result != null && StatusCode.IsBad(result.StatusCode);
 
-        public static implicit operator ServiceResult(StatusCode code) => new ServiceResult(code);
         public static implicit operator ServiceResult(uint code) => new ServiceResult(code);
 
         public override string ToString() => StatusCode.ToString();
@@ -66,9 +61,6 @@ namespace Opc.Ua
 
     public partial class ServiceResultException : Exception
     {
-        public ServiceResultException(uint statusCode) : base(StatusCodes.GetName(statusCode)) { StatusCode = statusCode; }
-        public ServiceResultException(uint statusCode, string message) : base(message) { StatusCode = statusCode; }
-
-        public uint StatusCode { get; }
+        public ServiceResultException(uint statusCode, string message) : base(message) { }
     }
 }

@@ -72,7 +72,6 @@ namespace Opc.Ua
                 if (node is BaseInstanceState instance)
                 {
                     if (!NodeId.IsNull(instance.TypeDefinitionId)) references.Add(Reference(UANodeSet.HasTypeDefinition, true, instance.TypeDefinitionId));
-                    if (!NodeId.IsNull(instance.ModellingRuleId)) references.Add(Reference(UANodeSet.HasModellingRule, true, instance.ModellingRuleId));
                     if (parent != null) references.Add(Reference(instance.ReferenceTypeId ?? ReferenceTypeIds.HasComponent, false, parent.NodeId));
                 }
                 List<IReference> list = new List<IReference>();
@@ -113,61 +112,18 @@ namespace Opc.Ua
 
 namespace Opc.Ua.Export
 {
-    /// <summary>The XML encoding (uax:) of the scalar and array values of built-in types in a NodeSet2 Value element; other values are left out.</summary>
+    /// <summary>The XML encoding (uax:) of the scalar values of built-in types in a NodeSet2 Value element; other values are left out.</summary>
     internal static class NodeSetValues
     {
         private static readonly Dictionary<string, Type> Types = new Dictionary<string, Type>
         {
-            ["Boolean"] = typeof(bool), ["SByte"] = typeof(sbyte), ["Byte"] = typeof(byte), ["Int16"] = typeof(short), ["UInt16"] = typeof(ushort),
-            ["Int32"] = typeof(int), ["UInt32"] = typeof(uint), ["Int64"] = typeof(long), ["UInt64"] = typeof(ulong), ["Float"] = typeof(float),
-            ["Double"] = typeof(double), ["String"] = typeof(string), ["DateTime"] = typeof(DateTime), ["LocalizedText"] = typeof(LocalizedText),
+            ["Int32"] = typeof(int), ["String"] = typeof(string), ["LocalizedText"] = typeof(LocalizedText),
         };
 
-        internal static NodeId WithNamespace(NodeId id, ushort ns) => id.IdType == IdType.Numeric ? new NodeId((uint)id.Identifier, ns) : new NodeId((string)id.Identifier, ns);
-
-        internal static object Read(XElement e)
-        {
-            string name = e.Name.LocalName;
-            if (name.StartsWith("ListOf", StringComparison.Ordinal) && Types.TryGetValue(name.Substring(6), out Type elementType))
-            {
-                List<object> items = e.Elements().Select(ReadScalar).ToList();
-                Array array = Array.CreateInstance(elementType, items.Count);
-                for (int i = 0; i < items.Count; i++) array.SetValue(items[i], i);
-                return array;
-            }
-            return ReadScalar(e);
-        }
-
-        private static object ReadScalar(XElement e)
-        {
-            string v = e.Value;
-            switch (e.Name.LocalName)
-            {
-                case "Boolean": return XmlConvert.ToBoolean(v);
-                case "SByte": return XmlConvert.ToSByte(v);
-                case "Byte": return XmlConvert.ToByte(v);
-                case "Int16": return XmlConvert.ToInt16(v);
-                case "UInt16": return XmlConvert.ToUInt16(v);
-                case "Int32": return XmlConvert.ToInt32(v);
-                case "UInt32": return XmlConvert.ToUInt32(v);
-                case "Int64": return XmlConvert.ToInt64(v);
-                case "UInt64": return XmlConvert.ToUInt64(v);
-                case "Float": return XmlConvert.ToSingle(v);
-                case "Double": return XmlConvert.ToDouble(v);
-                case "String": return v;
-                case "DateTime": return XmlConvert.ToDateTime(v, XmlDateTimeSerializationMode.Utc);
-                case "LocalizedText": return new LocalizedText(e.Element(UANodeSet.Uax + "Locale")?.Value, e.Element(UANodeSet.Uax + "Text")?.Value);
-                default: return null;
-            }
-        }
+        internal static NodeId WithNamespace(NodeId id, ushort ns) => new NodeId((uint)id.Identifier, ns);
 
         internal static XElement Write(object value)
         {
-            if (value is Array array && !(value is byte[]))
-            {
-                string elementName = Types.FirstOrDefault(t => t.Value == array.GetType().GetElementType()).Key;
-                return elementName == null ? null : new XElement(UANodeSet.Uax + ("ListOf" + elementName), array.Cast<object>().Select(WriteScalar));
-            }
             return value == null ? null : WriteScalar(value);
         }
 
@@ -180,8 +136,6 @@ namespace Opc.Ua.Export
             {
                 case LocalizedText text: return new XElement(uax + name, new XElement(uax + "Locale", text.Locale), new XElement(uax + "Text", text.Text));
                 case string s: return new XElement(uax + name, s);
-                case bool b: return new XElement(uax + name, XmlConvert.ToString(b));
-                case DateTime d: return new XElement(uax + name, XmlConvert.ToString(d, XmlDateTimeSerializationMode.Utc));
                 default: return new XElement(uax + name, Convert.ToString(value, CultureInfo.InvariantCulture));
             }
         }

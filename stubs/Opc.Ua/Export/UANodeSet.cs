@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Xml;
 using System.Xml.Linq;
 
 namespace Opc.Ua.Export
@@ -30,7 +29,7 @@ namespace Opc.Ua.Export
             ["HasNotifier"] = 48, ["HasOrderedComponent"] = 49, ["HasInterface"] = 17603, ["HasAddIn"] = 17604,
         };
 
-        internal static readonly NodeId HasOrderedComponent = new NodeId(49u), HasTypeDefinition = new NodeId(40u), HasModellingRule = new NodeId(37u);
+        internal static readonly NodeId HasTypeDefinition = new NodeId(40u);
 
         private XElement _root;
 
@@ -52,18 +51,14 @@ namespace Opc.Ua.Export
         {
             public XElement Element;
             public NodeId NodeId;
-            public NodeId ParentId;
-            public NodeId ReferenceTypeId;
             public List<(NodeId Type, bool IsForward, NodeId Target)> References = new List<(NodeId, bool, NodeId)>();
-            public List<Record> Children = new List<Record>();
-            public bool IsInstance => Element.Name == Xmlns + "UAObject" || Element.Name == Xmlns + "UAVariable" || Element.Name == Xmlns + "UAMethod";
+            public bool IsInstance => Element.Name == Xmlns + "UAObject";
             public NodeId Find(NodeId referenceType) => References.FirstOrDefault(r => r.IsForward && r.Type == referenceType).Target;
         }
 
         /// <summary>
-        /// Creates node states of the file's objects, variables and methods: children nested under their parent,
-        /// top-level nodes added to the collection. The file's namespace indexes are mapped onto the context's table,
-        /// which gets the URIs it lacks. Type nodes (and the nodes below them) are not imported.
+        /// Creates node states of the file's objects, added to the collection. The file's namespace indexes are mapped onto the context's table,
+        /// which gets the URIs it lacks. Type nodes are not imported.
         /// </summary>
         public void Import(ISystemContext context, NodeStateCollection nodes)
         {
@@ -72,36 +67,17 @@ namespace Opc.Ua.Export
                 map[i + 1] = (ushort)context.NamespaceUris.GetIndexOrAppend(NamespaceUris[i]);
 
             List<Record> records = new List<Record>();
-            Dictionary<NodeId, Record> byId = new Dictionary<NodeId, Record>();
             foreach (XElement element in _root.Elements().Where(e => e.Name.LocalName.StartsWith("UA", StringComparison.Ordinal)))
             {
                 Record record = new Record { Element = element, NodeId = ToNodeId((string)element.Attribute("NodeId"), map) };
-                string parent = (string)element.Attribute("ParentNodeId");
-                record.ParentId = parent == null ? null : ToNodeId(parent, map);
                 foreach (XElement reference in element.Element(Xmlns + "References")?.Elements(Xmlns + "Reference") ?? Enumerable.Empty<XElement>())
                     record.References.Add((ToNodeId((string)reference.Attribute("ReferenceType"), map), (string)reference.Attribute("IsForward") != "false", ToNodeId(reference.Value.Trim(), map)));
                 records.Add(record);
-                byId[record.NodeId] = record;
             }
-
-            // the parent: ParentNodeId, else the other end of a HasComponent/HasProperty reference to it in the file.
-            Dictionary<NodeId, NodeId> sources = new Dictionary<NodeId, NodeId>();
-            foreach (Record record in records)
-                foreach (var reference in record.References.Where(r => r.IsForward && IsHierarchical(r.Type)))
-                    sources.TryAdd(reference.Target, record.NodeId);
             List<Record> roots = new List<Record>();
             foreach (Record record in records)
             {
-                var hierarchical = record.References.Where(r => IsHierarchical(r.Type)).ToList();
-                NodeId parentId = record.ParentId ?? hierarchical.FirstOrDefault(r => !r.IsForward && byId.ContainsKey(r.Target)).Target
-                    ?? sources.GetValueOrDefault(record.NodeId);
-                if (parentId != null && byId.TryGetValue(parentId, out Record parent))
-                {
-                    record.ReferenceTypeId = hierarchical.FirstOrDefault(r => !r.IsForward && r.Target == parentId).Type
-                        ?? parent.References.FirstOrDefault(r => r.IsForward && r.Target == record.NodeId && IsHierarchical(r.Type)).Type;
-                    parent.Children.Add(record);
-                }
-                else if (record.IsInstance)
+                if (record.IsInstance)
                 {
                     roots.Add(record);
                 }
@@ -111,33 +87,12 @@ namespace Opc.Ua.Export
                 nodes.Add(Create(context, record, null, map));
         }
 
-        private static bool IsHierarchical(NodeId type) => type == ReferenceTypeIds.HasComponent || type == ReferenceTypeIds.HasProperty || type == HasOrderedComponent;
-
         private NodeState Create(ISystemContext context, Record record, NodeState parent, ushort[] map)
         {
             XElement e = record.Element;
             NodeId typeDefinitionId = record.Find(HasTypeDefinition);
-            NodeClass nodeClass = e.Name == Xmlns + "UAVariable" ? NodeClass.Variable : e.Name == Xmlns + "UAMethod" ? NodeClass.Method : NodeClass.Object;
-            NodeState node = NodeState.CreatePlainNode(parent, nodeClass, record.ReferenceTypeId == ReferenceTypeIds.HasProperty ? VariableTypeIds.PropertyType : typeDefinitionId);
-            if (node is BaseVariableState variable)
-            {
-                string dataType = (string)e.Attribute("DataType");
-                variable.DataType = dataType == null ? DataTypeIds.BaseDataType : ToNodeId(dataType, map);
-                variable.ValueRank = (int?)e.Attribute("ValueRank") ?? ValueRanks.Scalar;
-                string dimensions = (string)e.Attribute("ArrayDimensions");
-                if (!string.IsNullOrEmpty(dimensions))
-                    variable.ArrayDimensions = dimensions.Split(',').Select(d => uint.Parse(d, CultureInfo.InvariantCulture)).ToArray();
-                variable.AccessLevel = (byte)((int?)e.Attribute("AccessLevel") ?? 1);
-                variable.UserAccessLevel = (byte)((int?)e.Attribute("UserAccessLevel") ?? variable.AccessLevel);
-                XElement value = e.Element(Xmlns + "Value")?.Elements().FirstOrDefault();
-                if (value != null)
-                    variable.Value = NodeSetValues.Read(value);
-            }
-            if (node is MethodState method)
-            {
-                method.Executable = (bool?)e.Attribute("Executable") ?? true;
-                method.UserExecutable = (bool?)e.Attribute("UserExecutable") ?? true;
-            }
+            NodeClass nodeClass = NodeClass.Object;
+            NodeState node = NodeState.CreatePlainNode(parent, nodeClass, typeDefinitionId);
 
             node.NodeId = record.NodeId;
             node.BrowseName = ToQualifiedName((string)e.Attribute("BrowseName"), map);
@@ -147,33 +102,25 @@ namespace Opc.Ua.Export
             if (node is BaseInstanceState instance)
             {
                 instance.TypeDefinitionId = typeDefinitionId;
-                instance.ModellingRuleId = record.Find(HasModellingRule);
-                instance.ReferenceTypeId = record.ReferenceTypeId ?? (node is PropertyState ? ReferenceTypeIds.HasProperty : ReferenceTypeIds.HasComponent);
             }
 
-            // the hierarchy is the nesting; the type definition and modelling rule are attributes of the state.
+            // the type definition is an attribute of the state.
             foreach (var reference in record.References)
             {
-                if (reference.Type == HasTypeDefinition || reference.Type == HasModellingRule)
-                    continue;
-                if (IsHierarchical(reference.Type) && (reference.IsForward ? record.Children.Any(c => c.NodeId == reference.Target) : reference.Target == parent?.NodeId))
+                if (reference.Type == HasTypeDefinition)
                     continue;
                 node.AddReference(reference.Type, !reference.IsForward, reference.Target);
             }
 
-            foreach (Record child in record.Children.Where(c => c.IsInstance))
-                node.AddChild((BaseInstanceState)Create(context, child, node, map));
             return node;
         }
 
-        /// <summary>A NodeId, alias or standard name of the file, with its namespace index mapped.</summary>
+        /// <summary>A NodeId or alias of the file, with its namespace index mapped.</summary>
         private NodeId ToNodeId(string text, ushort[] map)
         {
             text = text.Trim();
             if (Aliases.TryGetValue(text, out string alias))
                 text = alias;
-            else if (StandardNames.TryGetValue(text, out uint id))
-                return new NodeId(id);
             NodeId nodeId = NodeId.Parse(text);
             return NodeSetValues.WithNamespace(nodeId, map[nodeId.NamespaceIndex]);
         }

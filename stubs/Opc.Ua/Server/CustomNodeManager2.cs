@@ -94,8 +94,6 @@ namespace Opc.Ua.Server
                 foreach (IReference reference in references)
                 {
                     NodeId targetId = ExpandedNodeId.ToNodeId(reference.TargetId, SystemContext.NamespaceUris);
-                    if (NodeId.IsNull(targetId))
-                        continue;
                     if (PredefinedNodes.TryGetValue(targetId, out NodeState target))
                     {
                         if (!target.ReferenceExists(reference.ReferenceTypeId, !reference.IsInverse, source.NodeId))
@@ -144,12 +142,7 @@ namespace Opc.Ua.Server
         {
             if (handle == null)
                 return null;
-            if (handle.Validated)
-                return handle.Node;
-            lock (Lock)
-            {
-                return PredefinedNodes.TryGetValue(handle.NodeId, out NodeState node) ? node : null;
-            }
+            return handle.Node;
         }
 
         protected virtual void OnMonitoredItemCreated(ServerSystemContext context, NodeHandle handle, MonitoredItem monitoredItem) { }
@@ -172,7 +165,7 @@ namespace Opc.Ua.Server
             MonitoredItem item = new MonitoredItem(handle.Node.NodeId, samplingInterval) { NodeManager = this, ManagerHandle = handle };
             lock (Lock)
             {
-                MonitoredNode2 monitoredNode = MonitoredNodes.GetOrAdd(item.NodeId, id => new MonitoredNode2(this, handle.Node));
+                MonitoredNode2 monitoredNode = MonitoredNodes.GetOrAdd(item.NodeId, id => new MonitoredNode2(handle.Node));
                 monitoredNode.DataChangeMonitoredItems.Add(item);
             }
             OnMonitoredItemCreated(SystemContext, handle, item);

@@ -1,5 +1,4 @@
 // Stands in for the OPC UA SDK (Opc.Ua.Server): IServerInternal, ServerSystemContext, NodeHandle, MonitoredItem, MonitoredNode2, MasterNodeManager; and ApplicationConfiguration of Opc.Ua.
-using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 
@@ -59,25 +58,20 @@ namespace Opc.Ua.Server
     /// <summary>A node that has monitored items, and those items.</summary>
     public class MonitoredNode2
     {
-        public MonitoredNode2(CustomNodeManager2 nodeManager, NodeState node) { NodeManager = nodeManager; Node = node; }
+        public MonitoredNode2(NodeState node) { Node = node; }
 
-        public CustomNodeManager2 NodeManager { get; }
         public NodeState Node { get; }
         public List<MonitoredItem> DataChangeMonitoredItems { get; } = new List<MonitoredItem>();
 
         /// <summary>Reads the node's current value and queues it on the item.</summary>
         public void QueueValue(ISystemContext context, NodeState node, MonitoredItem monitoredItem)
         {
-            DataValue value = new DataValue { ServerTimestamp = DateTime.UtcNow, SourceTimestamp = DateTime.UtcNow };
+            DataValue value = new DataValue();
             if (node is BaseVariableState variable)
             {
                 ServiceResult result = variable.ReadValue(context, out object v);
                 value.Value = v;
                 value.StatusCode = result.StatusCode;
-            }
-            else
-            {
-                value.StatusCode = StatusCodes.BadAttributeIdInvalid;
             }
             monitoredItem.QueueValue(value);
         }

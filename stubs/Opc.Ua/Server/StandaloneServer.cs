@@ -11,7 +11,6 @@ namespace Opc.Ua.Server
         public bool IsForward { get; set; }
         public NodeId NodeId { get; set; }
         public QualifiedName BrowseName { get; set; }
-        public LocalizedText DisplayName { get; set; }
         public NodeClass NodeClass { get; set; }
 
         public override string ToString() => (IsForward ? "" : "<-") + BrowseName + " (" + NodeClass + ", " + NodeId + ")";
@@ -20,16 +19,14 @@ namespace Opc.Ua.Server
     /// <summary>An in-process server: its requests are method calls that go through the node managers it holds.</summary>
     public class StandaloneServer : IServerInternal
     {
-        public const string DefaultApplicationUri = "urn:localhost:AdiHost";
-
         private readonly List<CustomNodeManager2> _nodeManagers = new List<CustomNodeManager2>();
         /// <summary>References handed to nodes that no node manager owned at the time.</summary>
         private readonly Dictionary<NodeId, List<IReference>> _references = new Dictionary<NodeId, List<IReference>>();
 
-        public StandaloneServer(ApplicationConfiguration configuration = null)
+        public StandaloneServer(ApplicationConfiguration configuration)
         {
             NamespaceUris = new NamespaceTable();
-            NamespaceUris.GetIndexOrAppend(configuration?.ApplicationUri ?? DefaultApplicationUri);
+            NamespaceUris.GetIndexOrAppend(configuration.ApplicationUri);
             NodeManager = new MasterNodeManager(this);
             _nodeManagers.Add(new CoreNodeManager(this));
         }
@@ -134,7 +131,6 @@ namespace Opc.Ua.Server
                 IsForward = isForward,
                 NodeId = targetId,
                 BrowseName = target?.BrowseName,
-                DisplayName = target?.DisplayName,
                 NodeClass = target?.NodeClass ?? NodeClass.Unspecified
             };
         }
@@ -161,7 +157,7 @@ namespace Opc.Ua.Server
             if (!(node is BaseVariableState variable))
                 return new DataValue(null, StatusCodes.BadAttributeIdInvalid);
             ServiceResult result = variable.ReadValue(manager.SystemContext, out object value);
-            return new DataValue(value, result.StatusCode) { SourceTimestamp = System.DateTime.UtcNow, ServerTimestamp = System.DateTime.UtcNow };
+            return new DataValue(value, result.StatusCode);
         }
 
         /// <summary>Writes the Value attribute of a variable; the value must have the node's data type already.</summary>

@@ -4,7 +4,7 @@ using System.Globalization;
 
 namespace Opc.Ua
 {
-    public enum IdType { Numeric = 0 }
+    public enum IdType { Numeric = 0, String = 1 }
 
     public partial class NodeId : IEquatable<NodeId>
     {
@@ -12,17 +12,18 @@ namespace Opc.Ua
 
         public NodeId(uint value) : this(value, 0) { }
         public NodeId(uint value, ushort namespaceIndex) { Identifier = value; NamespaceIndex = namespaceIndex; IdType = IdType.Numeric; }
+        public NodeId(string value, ushort namespaceIndex) { Identifier = value; NamespaceIndex = namespaceIndex; IdType = IdType.String; }
 
         public ushort NamespaceIndex { get; }
         public IdType IdType { get; }
-        /// <summary>A boxed uint for numeric ids.</summary>
+        /// <summary>A boxed uint for numeric ids, a string for string ids.</summary>
         public object Identifier { get; }
 
         public static bool IsNull(NodeId nodeId)
         {
             if (nodeId is null) return true;
             if (nodeId.NamespaceIndex != 0) return false;
-            return (uint)nodeId.Identifier == 0;
+            return nodeId.IdType == IdType.Numeric ? (uint)nodeId.Identifier == 0 : string.IsNullOrEmpty(nodeId.Identifier as string);
         }
 
         /// <summary>The id in the namespace with the URI; throws when the table lacks the URI.</summary>
@@ -46,6 +47,7 @@ namespace Opc.Ua
                 text = text.Substring(semicolon + 1);
             }
             if (text.StartsWith("i=", StringComparison.Ordinal)) return new NodeId(uint.Parse(text.Substring(2), CultureInfo.InvariantCulture), ns);
+            if (text.StartsWith("s=", StringComparison.Ordinal)) return new NodeId(text.Substring(2), ns);
             throw new ServiceResultException(StatusCodes.BadNodeIdInvalid, "Invalid NodeId: " + text);
         }
 
@@ -53,7 +55,7 @@ namespace Opc.Ua
 
         public override string ToString()
         {
-            string id = "i=" + ((uint)Identifier).ToString(CultureInfo.InvariantCulture);
+            string id = IdType == IdType.Numeric ? "i=" + ((uint)Identifier).ToString(CultureInfo.InvariantCulture) : "s=" + Identifier;
             return NamespaceIndex == 0 ? id : "ns=" + NamespaceIndex.ToString(CultureInfo.InvariantCulture) + ";" + id;
         }
 
@@ -82,7 +84,7 @@ namespace Opc.Ua
             if (nodeId.NamespaceUri == null) return nodeId.InnerNodeId;
             int index = namespaceTable == null ? -1 : namespaceTable.GetIndex(nodeId.NamespaceUri);
             if (index < 0) return null;
-            return new NodeId((uint)nodeId.Identifier, (ushort)index);
+            return nodeId.InnerNodeId.IdType == IdType.Numeric ? new NodeId((uint)nodeId.Identifier, (ushort)index) : new NodeId((string)nodeId.Identifier, (ushort)index);
         }
 
         public static implicit operator ExpandedNodeId(NodeId nodeId) => nodeId is null ? null : new ExpandedNodeId(nodeId);
@@ -169,12 +171,15 @@ namespace Opc.Ua
 
     public enum ExtensionObjectEncoding : byte { Binary = 1 }
 
-    /// <summary>A structure value: an IEncodeable body.</summary>
+    /// <summary>A structure value: an IEncodeable body, or a body of unknown type kept as its bytes.</summary>
     public partial class ExtensionObject
     {
         public ExtensionObject(IEncodeable body) { Body = body; }
+        public ExtensionObject(ExpandedNodeId typeId, object body) { TypeId = typeId; Body = body; }
 
-        /// <summary>An IEncodeable.</summary>
+        public ExpandedNodeId TypeId { get; set; }
+        public ExtensionObjectEncoding Encoding { get; set; }
+        /// <summary>An IEncodeable, or the body bytes of an unknown type.</summary>
         public object Body { get; set; }
 
         public override string ToString() => Body.ToString();

@@ -71,7 +71,7 @@ namespace Opc.Ua
                 case TypeCode.String: return String;
             }
             if (type == typeof(LocalizedText)) return LocalizedText;
-            if (type == typeof(ExtensionObject)) return ExtensionObject;
+            if (type == typeof(ExtensionObject) || typeof(IEncodeable).IsAssignableFrom(type)) return ExtensionObject;
             throw new ServiceResultException(StatusCodes.BadEncodingError, "No built-in type for " + type.FullName);
         }
 
@@ -79,6 +79,9 @@ namespace Opc.Ua
         {
             switch (builtInType)
             {
+                case Int32: return typeof(int);
+                case String: return typeof(string);
+                case LocalizedText: return typeof(LocalizedText);
                 case ExtensionObject: return typeof(ExtensionObject);
             }
             throw new ServiceResultException(StatusCodes.BadDecodingError, "Unsupported built-in type " + builtInType);
@@ -150,6 +153,7 @@ namespace Opc.Ua
         private void WriteNodeId(NodeId value)
         {
             ushort ns = MapNamespace(value.NamespaceIndex);
+            if (value.IdType == IdType.String) { m_writer.Write((byte)0x03); m_writer.Write(ns); WriteString(null, (string)value.Identifier); return; }
             uint id = (uint)value.Identifier;
             if (ns == 0 && id <= byte.MaxValue) { m_writer.Write((byte)0x00); m_writer.Write((byte)id); }
             else if (ns <= byte.MaxValue && id <= ushort.MaxValue) { m_writer.Write((byte)0x01); m_writer.Write((byte)ns); m_writer.Write((ushort)id); }
@@ -186,6 +190,14 @@ namespace Opc.Ua
 
         private void WriteVariantValue(object value)
         {
+            if (value is Array array)
+            {
+                byte elementType = BuiltIn.Of(array.GetType().GetElementType());
+                m_writer.Write((byte)(elementType | 0x80));
+                m_writer.Write(array.Length);
+                foreach (object element in array) WriteScalar(elementType, element);
+                return;
+            }
             byte type = BuiltIn.Of(value.GetType());
             m_writer.Write(type);
             WriteScalar(type, value);
@@ -199,12 +211,12 @@ namespace Opc.Ua
                 case BuiltIn.String: WriteString(null, (string)value); break;
                 case BuiltIn.LocalizedText: WriteLocalizedText(null, (LocalizedText)value); break;
                 case BuiltIn.ExtensionObject:
-                    WriteExtensionObject(null, value as ExtensionObject);
+                    WriteExtensionObject(null, value as ExtensionObject ?? new ExtensionObject((IEncodeable)value));
                     break;
             }
         }
 
-        /// <summary>An IEncodeable body is written under its BinaryEncodingId.</summary>
+        /// <summary>An IEncodeable body is written under its BinaryEncodingId; a byte[] body as it is.</summary>
         public void WriteExtensionObject(string fieldName, ExtensionObject value)
         {
             if (value.Body is IEncodeable encodeable)
@@ -216,7 +228,11 @@ namespace Opc.Ua
                     using (BinaryEncoder encoder = new BinaryEncoder(body, Context)) encodeable.Encode(encoder);
                     WriteByteString(null, body.ToArray());
                 }
+                return;
             }
+            WriteNodeId(null, ToLocalNodeId(value.TypeId));
+            m_writer.Write((byte)value.Encoding);
+            WriteByteString(null, (byte[])value.Body);
         }
 
         private NodeId ToLocalNodeId(ExpandedNodeId id)
@@ -318,6 +334,7 @@ namespace Opc.Ua
                 case 0x00: return new NodeId(m_reader.ReadByte(), 0);
                 case 0x01: { ushort ns = MapNamespace(m_reader.ReadByte()); return new NodeId(m_reader.ReadUInt16(), ns); }
                 case 0x02: { ushort ns = MapNamespace(m_reader.ReadUInt16()); return new NodeId(m_reader.ReadUInt32(), ns); }
+                case 0x03: { ushort ns = MapNamespace(m_reader.ReadUInt16()); return new NodeId(ReadString(null), ns); }
             }
             throw new ServiceResultException(StatusCodes.BadDecodingError, "Unsupported NodeId encoding 0x" + encoding.ToString("X2"));
         }
@@ -373,14 +390,14 @@ namespace Opc.Ua
             throw new ServiceResultException(StatusCodes.BadDecodingError, "Unsupported built-in type " + type);
         }
 
-        /// <summary>Bodies of Argument, Range and EUInformation are decoded.</summary>
+        /// <summary>Bodies of Argument, Range and EUInformation are decoded; other bodies are kept as their bytes.</summary>
         public ExtensionObject ReadExtensionObject(string fieldName)
         {
             NodeId typeId = ReadNodeId(null);
             ExtensionObjectEncoding encoding = (ExtensionObjectEncoding)m_reader.ReadByte();
             byte[] body = ReadByteString(null);
             IEncodeable known = null;
-            if (encoding == ExtensionObjectEncoding.Binary && typeId.NamespaceIndex == 0)
+            if (encoding == ExtensionObjectEncoding.Binary && typeId.NamespaceIndex == 0 && typeId.IdType == IdType.Numeric)
             {
                 switch ((uint)typeId.Identifier)
                 {
@@ -389,6 +406,7 @@ namespace Opc.Ua
                     case 889: known = new EUInformation(); break;
                 }
             }
+            if (known == null) return new ExtensionObject(typeId, body) { Encoding = encoding };
             using (BinaryDecoder decoder = new BinaryDecoder(body, Context)) known.Decode(decoder);
             return new ExtensionObject(known);
         }

@@ -120,7 +120,7 @@ namespace Opc.Ua.Export
             ["Int32"] = typeof(int), ["String"] = typeof(string), ["LocalizedText"] = typeof(LocalizedText),
         };
 
-        internal static NodeId WithNamespace(NodeId id, ushort ns) => new NodeId((uint)id.Identifier, ns);
+        internal static NodeId WithNamespace(NodeId id, ushort ns) => id.IdType == IdType.Numeric ? new NodeId((uint)id.Identifier, ns) : new NodeId((string)id.Identifier, ns);
 
         internal static XElement Write(object value)
         {

@@ -43,5 +43,30 @@ namespace CyreRen.NodeManager.Tests
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void SavingFewerNodesOverAnEarlierFileLeavesNoOldTail()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var two = new DictRepository<NodeId, EventNodeType>();
+            two.Save(new NodeId(42u, 3), new EventNodeType { NodeId = "ns=3;i=42", Methods = new EventMethod[0] });
+            two.Save(new NodeId(43u, 3), new EventNodeType { NodeId = "ns=3;i=43", Methods = new EventMethod[0] });
+            var one = new DictRepository<NodeId, EventNodeType>();
+            one.Save(new NodeId(42u, 3), new EventNodeType { NodeId = "ns=3;i=42", Methods = new EventMethod[0] });
+
+            try
+            {
+                new EventNodeConfig(new Serializer<EventNodeType[]>(), two).Save(path);
+                new EventNodeConfig(new Serializer<EventNodeType[]>(), one).Save(path);
+                var loaded = new DictRepository<NodeId, EventNodeType>();
+                new EventNodeConfig(new Serializer<EventNodeType[]>(), loaded).Load(path);
+
+                Assert.Equal("ns=3;i=42", Assert.Single(loaded.ReadAll()).NodeId);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }

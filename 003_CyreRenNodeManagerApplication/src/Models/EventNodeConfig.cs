@@ -27,9 +27,8 @@ namespace CyreRen.NodeManager.Application.Models
         {
             var events = eventConfigRepository.ReadAll();
 
-            // OpenOrCreate does not truncate, so a shorter document than the existing file leaves
-            // its old tail after the new content.
-            using (var fileStream = File.Open(filePath, FileMode.OpenOrCreate))
+            // Create truncates an existing file, so no old tail is left after a shorter document.
+            using (var fileStream = File.Open(filePath, FileMode.Create))
             {
                 serializer.Serialize(fileStream, events.ToArray(), new XmlRootAttribute() { ElementName = "Nodes" });
             }
@@ -37,9 +36,13 @@ namespace CyreRen.NodeManager.Application.Models
 
         public void Load(string filePath)
         {
-            // OpenOrCreate makes an empty file when none exists; deserializing that empty stream
-            // then fails instead of yielding no nodes.
-            using (var fileStream = File.Open(filePath, FileMode.OpenOrCreate))
+            // A missing file yields no nodes; none is created for it.
+            if (!File.Exists(filePath))
+            {
+                return;
+            }
+
+            using (var fileStream = File.Open(filePath, FileMode.Open))
             {
                 foreach (var eventNode in serializer.Deserialize(fileStream, new XmlRootAttribute() { ElementName = "Nodes" }))
                 {

@@ -68,5 +68,30 @@ namespace CyreRen.NodeManager.Tests
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void RepeatedSavesAndLoadsLoadNoNewAssemblies()
+        {
+            var path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var config = new EventNodeConfig(new Serializer<EventNodeType[]>(), new DictRepository<NodeId, EventNodeType>());
+            config.Save(path);
+            config.Load(path);
+            var before = System.AppDomain.CurrentDomain.GetAssemblies().Length;
+
+            try
+            {
+                for (var i = 0; i < 20; i++)
+                {
+                    config.Save(path);
+                    config.Load(path);
+                }
+
+                Assert.InRange(System.AppDomain.CurrentDomain.GetAssemblies().Length - before, 0, 10);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }

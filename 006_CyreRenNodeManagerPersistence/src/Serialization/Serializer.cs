@@ -1,4 +1,5 @@
 using CyreRen.NodeManager.Application.Interfaces;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Xml.Serialization;
 
@@ -10,6 +11,11 @@ namespace CyreRen.NodeManager.Persistence.Serialization
     /// <typeparam name="TEntity"></typeparam>
     public class Serializer<TEntity> : ISerializer<TEntity>
     {
+        /// <summary>
+        /// XmlSerializer caches no serializer built with a custom root, and each one loads a new
+        /// assembly that is never unloaded; so one is kept here for each root.
+        /// </summary>
+        private static readonly ConcurrentDictionary<(string, string, string, bool?), XmlSerializer> xmlSerializers = new ConcurrentDictionary<(string, string, string, bool?), XmlSerializer>();
 
         /// <summary>
         /// Serializes an entity into a stream
@@ -19,10 +25,8 @@ namespace CyreRen.NodeManager.Persistence.Serialization
         /// <param name="xmlRoot">root</param>
         public void Serialize(Stream stream, TEntity content, XmlRootAttribute xmlRoot = null)
         {
-            // A null xmlRoot falls back to the root element name taken from TEntity itself. A
-            // serializer built with a custom root is not cached by XmlSerializer, so each call
-            // here generates a new one.
-            XmlSerializer xmlSerializer = new XmlSerializer(typeof(TEntity), xmlRoot);
+            // A null xmlRoot falls back to the root element name taken from TEntity itself.
+            XmlSerializer xmlSerializer = GetXmlSerializer(xmlRoot);
             xmlSerializer.Serialize(stream, content);
         }
 
@@ -35,8 +39,13 @@ namespace CyreRen.NodeManager.Persistence.Serialization
         {
             // The root passed here must match the one used when serializing, otherwise Deserialize
             // throws on the unexpected root element.
-            XmlSerializer xmlSerializer = new XmlSerializer(typeof(TEntity), xmlRoot);
+            XmlSerializer xmlSerializer = GetXmlSerializer(xmlRoot);
             return (TEntity)xmlSerializer.Deserialize(stream);
+        }
+
+        private static XmlSerializer GetXmlSerializer(XmlRootAttribute xmlRoot)
+        {
+            return xmlSerializers.GetOrAdd((xmlRoot?.ElementName, xmlRoot?.Namespace, xmlRoot?.DataType, xmlRoot?.IsNullable), key => new XmlSerializer(typeof(TEntity), xmlRoot));
         }
     }
 }

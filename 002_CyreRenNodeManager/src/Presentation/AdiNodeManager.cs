@@ -34,10 +34,9 @@ namespace CyreRen.NodeManager.Presentation
         #region Private Fields
         private long _lastUsedId;
         /// <summary>
-        /// Static, so every instance shares one stop flag; any non-zero value stops all sampling
-        /// loops, and the constructor resets it to 0 for the newest instance.
+        /// The stop flag of this instance's sampling loop; any non-zero value stops it.
         /// </summary>
-        private static long _timerSynchronization;
+        private long _timerSynchronization;
 
         private readonly System.Timers.Timer _timer;
         /// <summary>
@@ -116,12 +115,17 @@ namespace CyreRen.NodeManager.Presentation
         {
             if (disposing)
             {
-                // Set the stop flag before stopping, so a tick already in progress does not
-                // restart the timer after it has been disposed.
-                Interlocked.Increment(ref _timerSynchronization);
-                _timer.Stop();
-                _timer.Dispose();
+                // The flag is set under the same lock as the restart in OnTimedEvent, so a tick
+                // already in progress does not restart the timer after it has been disposed.
+                lock (_timer)
+                {
+                    Interlocked.Increment(ref _timerSynchronization);
+                    _timer.Stop();
+                    _timer.Dispose();
+                }
             }
+
+            base.Dispose(disposing);
         }
         #endregion
 
@@ -183,7 +187,7 @@ namespace CyreRen.NodeManager.Presentation
                 }
                 catch (Exception ex)
                 {
-                    _logger.LogError("Address space can not be created.");
+                    _logger.LogError(ex, "Address space can not be created.");
                     _logger.LogDebug(ex.Message);
                 }
 
@@ -316,8 +320,14 @@ namespace CyreRen.NodeManager.Presentation
                 }
 
                 // Restarted only after all items are processed, so each pass finishes before the
-                // next period is timed.
-                _timer.Start();
+                // next period is timed; not after Dispose has set the flag.
+                lock (_timer)
+                {
+                    if (Interlocked.Read(ref _timerSynchronization) == 0)
+                    {
+                        _timer.Start();
+                    }
+                }
             }
         }
 

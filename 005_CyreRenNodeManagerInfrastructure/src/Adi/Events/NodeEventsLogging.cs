@@ -60,7 +60,7 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Events
             }
             catch (Exception e)
             {
-                this.LogReadWriteEventFailed(nameof(this.OnWriteNode), node, e.Message);
+                this.LogReadWriteEventFailed(nameof(this.OnWriteNode), node, e.GetBaseException().Message);
                 return StatusCodes.Bad;
             }
         }

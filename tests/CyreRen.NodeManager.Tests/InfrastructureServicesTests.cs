@@ -12,7 +12,7 @@ using static CyreRen.NodeManager.Tests.AppTestNodes;
 namespace CyreRen.NodeManager.Tests
 {
     /// <summary>
-    /// The read and write services of 005 over the in-memory machine: constants are read once, a
+    /// The infrastructure's read and write services over the in-memory machine: constants are read once, a
     /// failing write answers Bad, and DeviceInfo detects panels, classic panels and modules.
     /// </summary>
     [Collection("Device")]

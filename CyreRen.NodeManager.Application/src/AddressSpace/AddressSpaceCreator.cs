@@ -297,7 +297,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
             variable.Create(systemContext, null, new QualifiedName(name, namespaceIndex), new LocalizedText("en", name), true);
             // The data type id is taken in the Keys folder's namespace, so it must exist in that
             // namespace's type model.
-            variable.DataType = new NodeId(16299u, namespaceIndex);
+            variable.DataType = new NodeId(DataTypes.KeyState, namespaceIndex);
             variable.ValueRank = ValueRanks.Scalar;
             variable.AccessLevel = AccessLevels.CurrentRead;
             variable.RolePermissions = new RolePermissionTypeCollection();
@@ -311,7 +311,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
         {
             var variable = new BaseDataVariableState(null);
             variable.Create(systemContext, null, new QualifiedName(name, namespaceIndex), new LocalizedText("en", name), true);
-            variable.DataType = new NodeId(16297u, namespaceIndex);
+            variable.DataType = new NodeId(DataTypes.LedState, namespaceIndex);
             variable.ValueRank = ValueRanks.Scalar;
             // LEDs are writable, unlike keys, and route writes to the node events handler.
             variable.AccessLevel = AccessLevels.CurrentReadOrWrite;

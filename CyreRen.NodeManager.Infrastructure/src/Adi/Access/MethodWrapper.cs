@@ -220,8 +220,8 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
             Enum.TryParse(method.Value, out KeyCfgValue val);
 
             // The node's built-in data type identifier decides which native overload runs and what
-            // type the value has: 12 String, 1 Boolean, 16305 the KeyCfgState enumeration. Any
-            // other type throws.
+            // type the value has: 12 String, 1 Boolean, or the KeyCfgState enumeration. Any other
+            // type throws.
             switch (node.DataType.Identifier)
             {
                 case 12u://String
@@ -234,7 +234,7 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
                         };
                     }
 
-                case 16305u://KeyCfgState
+                case DataTypes.KeyCfgState:
                     {
                         var statusCode = ExecuteCorrect(NativeMethods.AdiGetKeyCfgValue(val, out bool value));
                         return new DataValue()
@@ -373,10 +373,10 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
                 NativeMethods.AdiSelectPanel(device);
                 switch (node.DataType.Identifier)
                 {
-                    // 16303 is treated the same as Int32, so that data type is served by the int
-                    // overload.
+                    // CmosBatteryState is treated the same as Int32, so that data type is served by
+                    // the int overload.
                     case 6u://Int32
-                    case 16303u:
+                    case DataTypes.CmosBatteryState:
                         {
                             var statusCode = ExecuteCorrect(NativeMethods.AdiGetHardwareValue(value, out int intVarVal));
                             return new DataValue()

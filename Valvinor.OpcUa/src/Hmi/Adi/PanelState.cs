@@ -21,7 +21,7 @@ namespace Valvinor.OpcUa.Hmi.Adi
         /// <remarks />
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(17146u, Namespaces.HmiADI, namespaceUris);
+            return Opc.Ua.NodeId.Create(ObjectTypes.PanelType, Namespaces.HmiADI, namespaceUris);
         }
 
         #region Initialization String

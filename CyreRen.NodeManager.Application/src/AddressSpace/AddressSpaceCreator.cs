@@ -39,10 +39,10 @@ namespace CyreRen.NodeManager.Application.AddressSpace
         /// </summary>
         private const int localPanelNumber = 15;
 
-        public AddressSpaceCreator(IDeviceInfo deviceInfo, IConfigNodes moduleFactory, IModuleConfigService moduleConfigService, IEventNodeConfig eventNodeConfig, INodeEvents events)
+        public AddressSpaceCreator(IDeviceInfo deviceInfo, IConfigNodes configNodes, IModuleConfigService moduleConfigService, IEventNodeConfig eventNodeConfig, INodeEvents events)
         {
             this.deviceInfo = deviceInfo ?? throw new ArgumentNullException(nameof(deviceInfo));
-            this.configNodes = moduleFactory ?? throw new ArgumentNullException(nameof(moduleFactory));
+            this.configNodes = configNodes ?? throw new ArgumentNullException(nameof(configNodes));
             this.moduleConfigService = moduleConfigService ?? throw new ArgumentNullException(nameof(moduleConfigService));
             this.eventNodeConfig = eventNodeConfig ?? throw new ArgumentNullException(nameof(eventNodeConfig));
             this.events = events ?? throw new ArgumentNullException(nameof(events));
@@ -145,14 +145,12 @@ namespace CyreRen.NodeManager.Application.AddressSpace
 
         private BaseInstanceState CreatePc(ISystemContext systemContext)
         {
-            var configType = DeviceConfigType.SystemUnit;
-
             var pc = new SystemUnitState(null);
             pc.Create(systemContext, null, new QualifiedName("PC"), new LocalizedText("en", "PC"), true);
-            moduleConfigService.ProcessConfig(pc, configType, "0", PcModuleType.System.ToString());
+            moduleConfigService.ProcessConfig(pc, DeviceConfigType.SystemUnit, "0", PcModuleType.System.ToString());
 
             var genMethod = (MethodState)pc.FindChildBySymbolicName(null, "/MethodSet/GenerateNodeSetFile");
-            genMethod.OnCallMethod = new GenericMethodCalledEventHandler(OnGenerateNodeSetFile);
+            genMethod.OnCallMethod = OnGenerateNodeSetFile;
 
             CreatePcSubDevices(pc);
             return pc;
@@ -182,7 +180,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
 
                 foreach (int pcModuleNumber in pcModuleNumbers)
                 {
-                    var pcModuleType = (PcModuleType)(byte)pcModuleNumber;
+                    var pcModuleType = (PcModuleType)pcModuleNumber;
 
                     // System is configured on the PC node itself, and Panel gets no sub-device
                     // node.
@@ -233,7 +231,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
 
                 foreach (int panelModuleNumber in panelModuleNumbers)
                 {
-                    var panelModuleType = (PanelModuleType)(byte)panelModuleNumber;
+                    var panelModuleType = (PanelModuleType)panelModuleNumber;
 
                     // Panel is configured on the panel node in CreatePanel, so it is skipped
                     // here.
@@ -242,8 +240,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
                         var moduleName = panelModuleType.ToString();
                         var panelSubDeviceModule = new PanelModuleState(null);
                         panelSubDeviceModule.Create(systemContext, null, new QualifiedName(moduleName), new LocalizedText("en", moduleName), true);
-                        var panelType = DeviceConfigType.PanelSubDevice;
-                        moduleConfigService.ProcessConfig(panelSubDeviceModule, panelType, panelNumber.ToString(), panelModuleType.ToString());
+                        moduleConfigService.ProcessConfig(panelSubDeviceModule, DeviceConfigType.PanelSubDevice, panelNumber.ToString(), panelModuleType.ToString());
                         panelSubDevice.AddChild(panelSubDeviceModule);
                     }
                 }
@@ -253,7 +250,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
         private void CreateKeys(BaseInstanceState panelModule, byte panelNumber)
         {
             var keys = panelModule.FindChildBySymbolicName(systemContext, "/ParameterSet/Keys");
-            ushort spaceIndex = keys.BrowseName.NamespaceIndex;
+            ushort namespaceIndex = keys.BrowseName.NamespaceIndex;
 
             // Any nonzero count creates a fixed 128 keys, Key000 to Key127; zero removes the Keys
             // folder entirely.
@@ -261,7 +258,7 @@ namespace CyreRen.NodeManager.Application.AddressSpace
             {
                 for (int i = 0; i < 128; i++)
                 {
-                    var key = CreateKey(string.Format("Key{0:000}", i), spaceIndex);
+                    var key = CreateKey(string.Format("Key{0:000}", i), namespaceIndex);
                     keys.AddChild(key);
                 }
             }
@@ -274,14 +271,14 @@ namespace CyreRen.NodeManager.Application.AddressSpace
         private void CreateLeds(BaseInstanceState panelModule, byte panelNumber)
         {
             var leds = panelModule.FindChildBySymbolicName(systemContext, "/ParameterSet/Leds");
-            ushort spaceIndex = leds.BrowseName.NamespaceIndex;
+            ushort namespaceIndex = leds.BrowseName.NamespaceIndex;
 
             // Same rule as keys: 128 LEDs, Led000 to Led127, or no Leds folder at all.
             if (deviceInfo.GetPanelLedCount(panelNumber) > 0)
             {
                 for (int i = 0; i < 128; i++)
                 {
-                    var led = CreateLed(string.Format("Led{0:000}", i), spaceIndex);
+                    var led = CreateLed(string.Format("Led{0:000}", i), namespaceIndex);
                     leds.AddChild(led);
                 }
             }

@@ -29,26 +29,26 @@ namespace CyreRen.NodeManager.Persistence.Dictionaries
         public string GetSymbolicPath(BaseInstanceState parent, NodeState node)
         {
             // Gets value from repository
-            string prefix = this.symbolicPathRepository.Read(node.NodeId);
+            string symbolicPath = this.symbolicPathRepository.Read(node.NodeId);
 
             // If not found in the repository, gets it from the node hierarchy
-            if (prefix == null)
+            if (symbolicPath == null)
             {
                 // Gets the symbolic paths of the parent's hierarchy
                 Dictionary<NodeId, string> symbolicPaths = new Dictionary<NodeId, string>();
                 // Walks the whole parent subtree on every cache miss, filling a map from each node
                 // id to its full symbolic path.
                 parent.GetInstanceHierarchy(null, null, symbolicPaths);
-                // If the node is not under this parent, prefix stays null.
-                symbolicPaths.TryGetValue(node.NodeId, out prefix);
+                // If the node is not under this parent, symbolicPath stays null.
+                symbolicPaths.TryGetValue(node.NodeId, out symbolicPath);
 
                 // Save the full symbolic path into the repository
-                this.symbolicPathRepository.Save(node.NodeId, prefix);
+                this.symbolicPathRepository.Save(node.NodeId, symbolicPath);
             }
 
             // A null path is also cached, but Read cannot tell it apart from a miss, so the
             // hierarchy is walked again on every call for that node.
-            return prefix;
+            return symbolicPath;
         }
     }
 }

@@ -17,7 +17,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Timers;
-using timers = System.Timers;
 
 namespace CyreRen.NodeManager.Presentation
 {
@@ -166,12 +165,12 @@ namespace CyreRen.NodeManager.Presentation
                 try
                 {
                     // create the ADI top-level objects.
-                    BaseInstanceState functionalGroupTypeInstance = _addressSpaceCreator.Create(SystemContext);
+                    BaseInstanceState pc = _addressSpaceCreator.Create(SystemContext);
 
-                    AddPredefinedNode(SystemContext, functionalGroupTypeInstance);
+                    AddPredefinedNode(SystemContext, pc);
                     // Adds a HasComponent reference from DeviceSet to the new top-level object so
                     // clients can browse to it.
-                    AddExternalReference(deviceSetNodeId, Opc.Ua.ReferenceTypeIds.HasComponent, false, functionalGroupTypeInstance.NodeId, externalReferences);
+                    AddExternalReference(deviceSetNodeId, Opc.Ua.ReferenceTypeIds.HasComponent, false, pc.NodeId, externalReferences);
 
                     // Makes sure an entry exists for DeviceSet, so AddReferences is called with a
                     // list and not a missing key.
@@ -215,8 +214,8 @@ namespace CyreRen.NodeManager.Presentation
             {
                 using (Stream stream = myAssembly.GetManifestResourceStream(fileName))
                 {
-                    UANodeSet opcUaBrAutomationBrTypesNodeSet = UANodeSet.Read(stream);
-                    opcUaBrAutomationBrTypesNodeSet.Import(SystemContext, nodes);
+                    UANodeSet nodeSet = UANodeSet.Read(stream);
+                    nodeSet.Import(SystemContext, nodes);
                 }
 
                 // The collection is not cleared between files, so nodes imported from earlier
@@ -250,8 +249,8 @@ namespace CyreRen.NodeManager.Presentation
             string name = myAssembly.GetManifestResourceNames().Single(str => str.Equals(fileName));
             using (System.IO.Stream stream = myAssembly.GetManifestResourceStream(name))
             {
-                UANodeSet opcUaBrAutomationBrTypesNodeSet = UANodeSet.Read(stream);
-                opcUaBrAutomationBrTypesNodeSet.Import(SystemContext, nodes);
+                UANodeSet nodeSet = UANodeSet.Read(stream);
+                nodeSet.Import(SystemContext, nodes);
             }
             foreach (NodeState node in nodes)
             {
@@ -272,7 +271,7 @@ namespace CyreRen.NodeManager.Presentation
         /// the <see cref="BaseVariableState.Value"/> attributes for those monitored items should be updated according to those sampling rates.
         /// Setting this timer's interval to 1000ms will allow the software to know that it should sample the relevant monitored items every iteration (1000), every other iteration (2000), or every 5th iteration (5000).
         /// </remarks>
-        private void OnTimedEvent(object source, timers.ElapsedEventArgs e)
+        private void OnTimedEvent(object source, ElapsedEventArgs e)
         {
             // A non-zero flag means Dispose has run; the timer is then neither used for sampling
             // nor restarted.
@@ -394,8 +393,7 @@ namespace CyreRen.NodeManager.Presentation
         {
             // Returns an empty collection; the predefined nodes come from the embedded node sets
             // and the address space creator instead.
-            NodeStateCollection predefinedNodes = new NodeStateCollection();
-            return predefinedNodes;
+            return new NodeStateCollection();
         }
 
         /// <summary>

@@ -32,16 +32,15 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
         /// </summary>
         public IEnumerable<int> GetAvailablePanelModuleNumbers(byte panelNumber)
         {
-            foreach (var pmNumber in this.GetRangeofPanelModuleNumbers())
+            foreach (var pmNumber in this.GetRangeOfPanelModuleNumbers())
             {
                 // Enum member count is used as the upper bound, assuming the PanelModuleNumber
                 // values run contiguously from 0.
-                var pmNumberByte = (byte)pmNumber;
-                if (NativeMethods.AdiGetPanelModuleFactoryValue(ModuleFactoryValue.ModuleFactoryValuepanelModuleFamily, panelNumber, (PanelModuleNumber)pmNumberByte, 0, out uint panelModuleDevice))
+                if (NativeMethods.AdiGetPanelModuleFactoryValue(ModuleFactoryValue.ModuleFactoryValuepanelModuleFamily, panelNumber, (PanelModuleNumber)pmNumber, 0, out uint panelModuleDevice))
                 {
                     yield return pmNumber;
                 }
-                else if (NativeMethods.AdiGetPanelModuleFirmwareValue(ModuleFirmwareValue.ModuleFirmwareValueVersion, panelNumber, (PanelModuleNumber)pmNumberByte, 0, out string panelModuleFirmware))
+                else if (NativeMethods.AdiGetPanelModuleFirmwareValue(ModuleFirmwareValue.ModuleFirmwareValueVersion, panelNumber, (PanelModuleNumber)pmNumber, 0, out string panelModuleFirmware))
                 {
                     yield return pmNumber;
                 }
@@ -50,10 +49,9 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
 
         public IEnumerable<int> GetAvailablePcModuleNumbers()
         {
-            foreach (var pcNumber in this.GetRangeofPcModuleNumbers())
+            foreach (var pcNumber in this.GetRangeOfPcModuleNumbers())
             {
-                var pcNumberByte = (byte)pcNumber;
-                if (NativeMethods.AdiGetModuleFactoryValue(ModuleFactoryValue.ModuleFactoryValuepanelModuleFamily, (ModuleNumber)pcNumberByte, 0, out uint pcModuleDevice))
+                if (NativeMethods.AdiGetModuleFactoryValue(ModuleFactoryValue.ModuleFactoryValuepanelModuleFamily, (ModuleNumber)pcNumber, 0, out uint pcModuleDevice))
                 {
                     yield return pcNumber;
                 }
@@ -88,14 +86,14 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
             return panelNumber;
         }
 
-        private IEnumerable<int> GetRangeofPcModuleNumbers()
+        private IEnumerable<int> GetRangeOfPcModuleNumbers()
         {
             // Module numbers are taken as 0 to count minus 1 of ModuleNumber, assuming contiguous
             // enum values.
             return Enumerable.Range(0, System.Enum.GetValues(typeof(ModuleNumber)).Length);
         }
 
-        private IEnumerable<int> GetRangeofPanelModuleNumbers()
+        private IEnumerable<int> GetRangeOfPanelModuleNumbers()
         {
             return Enumerable.Range(0, System.Enum.GetValues(typeof(PanelModuleNumber)).Length);
         }

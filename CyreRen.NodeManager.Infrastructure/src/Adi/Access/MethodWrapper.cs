@@ -336,14 +336,12 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
         public DataValue AdiGetVoltage(BaseVariableState node, EventMethod method)
         {
             Enum.TryParse(method.Value, out VoltageValue val);
+            var statusCode = ExecuteCorrect(NativeMethods.AdiGetVoltage(val, out int value));
+            return new DataValue()
             {
-                var statusCode = ExecuteCorrect(NativeMethods.AdiGetVoltage(val, out int value));
-                return new DataValue()
-                {
-                    Value = value,
-                    StatusCode = statusCode
-                };
-            }
+                Value = value,
+                StatusCode = statusCode
+            };
         }
 
         public DataValue AdiGetTemperature(BaseVariableState node, EventMethod method)
@@ -684,32 +682,32 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
         {
             Enum.TryParse(method.Value, out ModuleFactoryValue val);
             byte device = byte.Parse(method.Device);
-            Enum.TryParse(method.Module, out PanelModuleNumber pannel);
+            Enum.TryParse(method.Module, out PanelModuleNumber panelModule);
             byte item = byte.Parse(method.Item);
 
             switch (node.DataType.Identifier)
             {
                 case 12u://String
                     {
-                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFactoryValue(val, device, pannel, item, out string value));
+                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFactoryValue(val, device, panelModule, item, out string value));
                         return new DataValue(value, statusCode);
                     }
 
                 case 21u://LocalizedText
                     {
-                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFactoryValue(val, device, pannel, item, out string value));
+                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFactoryValue(val, device, panelModule, item, out string value));
                         return new DataValue(new LocalizedText(value), statusCode);
                     }
 
                 case 5u://UInt16
                     {
-                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFactoryValue(val, device, pannel, item, out ushort value));
+                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFactoryValue(val, device, panelModule, item, out ushort value));
                         return new DataValue(value, statusCode);
                     }
 
                 case 7u://UInt32
                     {
-                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFactoryValue(val, device, pannel, item, out uint value));
+                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFactoryValue(val, device, panelModule, item, out uint value));
                         return new DataValue(value, statusCode);
                     }
             }
@@ -749,14 +747,14 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
         {
             Enum.TryParse(method.Value, out ModuleFirmwareValue val);
             byte device = byte.Parse(method.Device);
-            Enum.TryParse(method.Module, out PanelModuleNumber pannel);
+            Enum.TryParse(method.Module, out PanelModuleNumber panelModule);
             byte item = byte.Parse(method.Item);
 
             switch (node.DataType.Identifier)
             {
                 case 12u://String
                     {
-                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFirmwareValue(val, device, pannel, item, out string value));
+                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleFirmwareValue(val, device, panelModule, item, out string value));
                         return new DataValue(value, statusCode);
                     }
             }
@@ -783,7 +781,7 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
         {
             Enum.TryParse(method.Value, out ModuleStatisticsValue val);
             byte device = byte.Parse(method.Device);
-            Enum.TryParse(method.Module, out PanelModuleNumber pannel);
+            Enum.TryParse(method.Module, out PanelModuleNumber panelModule);
             byte item = byte.Parse(method.Item);
 
             switch (node.DataType.Identifier)
@@ -795,12 +793,12 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
                         // rethrows the original exception.
                         try
                         {
-                            var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleStatisticsValue(val, device, pannel, item, out uint value));
+                            var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleStatisticsValue(val, device, panelModule, item, out uint value));
                             return new DataValue(value, statusCode);
                         }
                         catch (System.Exception)
                         {
-                            if (val == ModuleStatisticsValue.ADI_MODULE_ON_HOURS && pannel == PanelModuleNumber.ADI_PANEL_MODULE_NUMBER_PANEL && item == 1)
+                            if (val == ModuleStatisticsValue.ADI_MODULE_ON_HOURS && panelModule == PanelModuleNumber.ADI_PANEL_MODULE_NUMBER_PANEL && item == 1)
                             {
                                 var statusCode = ExecuteCorrect(NativeMethods.AdiGetStatisticsValue(StatisticsValue.ADI_DEVICE_ON_HOURS, out uint value));
                                 return new DataValue(value, statusCode);
@@ -815,12 +813,12 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
                 case 10u://Float
                     try
                     {
-                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleStatisticsValue(val, device, pannel, item, out float value));
+                        var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleStatisticsValue(val, device, panelModule, item, out float value));
                         return new DataValue(value, statusCode);
                     }
                     catch (System.Exception)
                     {
-                        if (val == ModuleStatisticsValue.ADI_MODULE_ON_CYCLES && pannel == PanelModuleNumber.ADI_PANEL_MODULE_NUMBER_PANEL && item == 1)
+                        if (val == ModuleStatisticsValue.ADI_MODULE_ON_CYCLES && panelModule == PanelModuleNumber.ADI_PANEL_MODULE_NUMBER_PANEL && item == 1)
                         {
                             var statusCode = ExecuteCorrect(NativeMethods.AdiGetStatisticsValue(StatisticsValue.ADI_DEVICE_ON_CYCLES, out uint value));
                             return new DataValue(value, statusCode);
@@ -836,11 +834,11 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
         {
             Enum.TryParse(method.Value, out ModuleTemperatureValue val);
             byte device = byte.Parse(method.Device);
-            Enum.TryParse(method.Module, out PanelModuleNumber pannel);
+            Enum.TryParse(method.Module, out PanelModuleNumber panelModule);
             byte item = byte.Parse(method.Item);
             try
             {
-                var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleTemperatureValue(val, device, pannel, item, out float value));
+                var statusCode = ExecuteCorrect(NativeMethods.AdiGetPanelModuleTemperatureValue(val, device, panelModule, item, out float value));
                 return new DataValue(value, statusCode);
             }
             catch (System.Exception)
@@ -852,7 +850,7 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
                     // The maximum temperature of the panel module at item 0 falls back to the
                     // panel's internal high temperature, widened from sbyte to float, for example
                     // -5 becomes -5.0f.
-                    if (val == ModuleTemperatureValue.ADI_MODULE_TEMPERATURE_MAXIMUM && pannel == PanelModuleNumber.ADI_PANEL_MODULE_NUMBER_PANEL && item == 0)
+                    if (val == ModuleTemperatureValue.ADI_MODULE_TEMPERATURE_MAXIMUM && panelModule == PanelModuleNumber.ADI_PANEL_MODULE_NUMBER_PANEL && item == 0)
                     {
                         NativeMethods.AdiSelectPanel(device);
                         var statusCode = ExecuteCorrect(NativeMethods.AdiGetTemperature(TemperatureValue.ADI_PANEL_INT_HIGH, out sbyte value));
@@ -1140,9 +1138,9 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
         /// on the native call's result, before any other native call, so that GetStatusCode still
         /// reads the error left by that call.
         /// </summary>
-        private StatusCode ExecuteCorrect(bool bo)
+        private StatusCode ExecuteCorrect(bool succeeded)
         {
-            if (!bo)
+            if (!succeeded)
                 return GetStatusCode();
             return StatusCodes.Good;
         }

@@ -21,11 +21,11 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
 
         public DataValue ReadValue(BaseVariableState node)
         {
-            var xml = this.eventConfigRepository.Read(node.NodeId);
+            var eventNode = this.eventConfigRepository.Read(node.NodeId);
 
             // Exactly one READ method must be configured for the node; Single throws when there
             // are none or several.
-            var methodConfig = xml.Methods.Single(x => x.Type == EventType.READ.ToString());
+            var methodConfig = eventNode.Methods.Single(x => x.Type == EventType.READ.ToString());
 
             // Looked up by name on the wrapper's runtime type, so the configured name must match a
             // public method there.
@@ -35,9 +35,7 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
             object[] parameters = new object[2] { node, methodConfig };
 
             // A result that is not a DataValue comes back as null.
-            var valueRead = method.Invoke(this.methodWrapper, parameters) as DataValue;
-
-            return valueRead;
+            return method.Invoke(this.methodWrapper, parameters) as DataValue;
         }
     }
 }

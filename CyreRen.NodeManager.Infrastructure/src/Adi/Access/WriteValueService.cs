@@ -24,10 +24,10 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Access
         public void WriteValue(BaseVariableState node, object value)
         {
 
-            var xml = this.eventConfigRepository.Read(node.NodeId);
+            var eventNode = this.eventConfigRepository.Read(node.NodeId);
 
             // Exactly one WRITE method must be configured; Single throws on none or several.
-            var methodConfig = xml.Methods.Single(x => x.Type == EventType.WRITE.ToString());
+            var methodConfig = eventNode.Methods.Single(x => x.Type == EventType.WRITE.ToString());
 
             var method = methodWrapper.GetType().GetMethod(methodConfig.Name);
 

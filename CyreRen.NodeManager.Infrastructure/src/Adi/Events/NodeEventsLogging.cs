@@ -36,9 +36,9 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Events
                 // Reads the last native error of this thread, which is only meaningful if the
                 // failing read ended in a native call with nothing else run since.
                 var lastErrorCode = Marshal.GetLastWin32Error();
-                var handle = node.GetHierarchyRoot();
-                var handlePath = this.symbolicPathDict.GetSymbolicPath((BaseInstanceState)handle, node);
-                this.logger.LogDebug($"{nameof(this.OnReadNode)} {handle.BrowseName.Name}{handlePath} failed with error code {lastErrorCode}.");
+                var root = node.GetHierarchyRoot();
+                var symbolicPath = this.symbolicPathDict.GetSymbolicPath((BaseInstanceState)root, node);
+                this.logger.LogDebug($"{nameof(this.OnReadNode)} {root.BrowseName.Name}{symbolicPath} failed with error code {lastErrorCode}.");
             }
 
             return result;
@@ -67,16 +67,16 @@ namespace CyreRen.NodeManager.Infrastructure.Adi.Events
 
         private void LogReadWriteEventSuccessed(string method, NodeState node)
         {
-            var handle = (BaseInstanceState)node.GetHierarchyRoot();
-            var handlePath = this.symbolicPathDict.GetSymbolicPath(handle, node);
-            this.logger.LogTrace($"{method} {handle.BrowseName.Name}{handlePath} successful.");
+            var root = (BaseInstanceState)node.GetHierarchyRoot();
+            var symbolicPath = this.symbolicPathDict.GetSymbolicPath(root, node);
+            this.logger.LogTrace($"{method} {root.BrowseName.Name}{symbolicPath} successful.");
         }
 
         private void LogReadWriteEventFailed(string method, NodeState node, string error)
         {
-            var handle = (BaseInstanceState)node.GetHierarchyRoot();
-            var handlePath = this.symbolicPathDict.GetSymbolicPath(handle, node);
-            this.logger.LogError($"{method} {handle.BrowseName.Name}{handlePath} failed with unexpected error. {error}.");
+            var root = (BaseInstanceState)node.GetHierarchyRoot();
+            var symbolicPath = this.symbolicPathDict.GetSymbolicPath(root, node);
+            this.logger.LogError($"{method} {root.BrowseName.Name}{symbolicPath} failed with unexpected error. {error}.");
         }
     }
 }

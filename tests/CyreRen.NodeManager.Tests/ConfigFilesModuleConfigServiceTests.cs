@@ -111,8 +111,8 @@ namespace CyreRen.NodeManager.Tests
             if (module is PanelState)
             {
                 // As AddressSpaceCreator does before ProcessConfig: 128 keys and LEDs, or no folders.
-                AddItems(module, "Keys", "Key", 16299, keys);
-                AddItems(module, "Leds", "Led", 16297, keys);
+                AddItems(module, "Keys", "Key", DataTypes.KeyState, keys);
+                AddItems(module, "Leds", "Led", DataTypes.LedState, keys);
             }
 
             return module;

@@ -106,19 +106,19 @@ namespace CyreRen.NodeManager.Tests
         [Fact]
         public void CompositeReadersAnswerBadDataUnavailableWhenAChildFailsAndKeyConfigurationDefaults()
         {
-            var statistics = Variable(16307);
+            var statistics = Variable(DataTypes.StatisticsValuesDataType);
             AddChild(statistics, "OnHours", 12.5f, StatusCodes.Good);
             AddChild(statistics, "OnCycles", 3u, StatusCodes.Good);
             var value = (StatisticsValuesDataType)wrapper.GetStatisticsStruct(statistics, default).Value;
             Assert.Equal((12.5f, 3u), (value.OnHours, value.OnCycles));
 
-            var resolution = Variable(16308);
+            var resolution = Variable(DataTypes.DisplayResolutionDataType);
             AddChild(resolution, "Horizontal", (ushort)800, StatusCodes.Good);
             AddChild(resolution, "Vertical", null, StatusCodes.BadNotConnected);
             Assert.Equal(StatusCodes.BadDataUnavailable, wrapper.GetDisplayResolutionStruct(resolution, default).StatusCode.Code);
 
             // Key configuration children that are missing or fail leave empty strings and Invalid.
-            var keyConfiguration = Variable(16309);
+            var keyConfiguration = Variable(DataTypes.KeyCfgValuesDataType);
             AddChild(keyConfiguration, "Version", null, StatusCodes.BadNotSupported);
             var keyCfg = wrapper.GetKeyCfgStruct(keyConfiguration, default);
             var keyCfgValue = (KeyCfgValuesDataType)keyCfg.Value;
@@ -129,11 +129,11 @@ namespace CyreRen.NodeManager.Tests
         [Fact]
         public void ALedThatIsSetReadsBackAndKeysReadTheirState()
         {
-            wrapper.AdiSetLed(Variable(16297), Method("5"), Valvinor.OpcUa.Hmi.Adi.LedState.BlinkFast);
+            wrapper.AdiSetLed(Variable(DataTypes.LedState), Method("5"), Valvinor.OpcUa.Hmi.Adi.LedState.BlinkFast);
 
-            AssertGood(Valvinor.OpcUa.Hmi.Adi.LedState.BlinkFast, wrapper.AdiGetLed(Variable(16297), Method("5")));
-            AssertGood(KeyState.Pressed, wrapper.AdiGetKey(Variable(16299), Method("2")));
-            AssertGood(KeyState.Released, wrapper.AdiGetKey(Variable(16299), Method("3")));
+            AssertGood(Valvinor.OpcUa.Hmi.Adi.LedState.BlinkFast, wrapper.AdiGetLed(Variable(DataTypes.LedState), Method("5")));
+            AssertGood(KeyState.Pressed, wrapper.AdiGetKey(Variable(DataTypes.KeyState), Method("2")));
+            AssertGood(KeyState.Released, wrapper.AdiGetKey(Variable(DataTypes.KeyState), Method("3")));
         }
 
         private static void AddChild(BaseVariableState parent, string name, object value, uint statusCode)

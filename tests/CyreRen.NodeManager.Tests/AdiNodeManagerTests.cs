@@ -16,10 +16,10 @@ using Xunit;
 namespace CyreRen.NodeManager.Tests
 {
     /// <summary>
-    /// The jobs of the node manager, started in the stand-in server as the host example starts it.
+    /// AdiNodeManager started in the stand-in server as the host example starts it.
     /// </summary>
     [Collection("Device")]
-    public class NodeManagerJobsTests : IDisposable
+    public class AdiNodeManagerTests : IDisposable
     {
         private static readonly string CacheFolder = Path.Combine(Path.GetDirectoryName(typeof(AddressSpaceCreator).Assembly.Location), "NodeSet");
         private static readonly string[] CacheFiles = { "Br.OpcUa.Hmi.Adi.NodeSet2.ua", "Br.OpcUa.Hmi.Adi.NodeSet2.xml", "Br.OpcUa.Hmi.Adi.Events.xml" };
@@ -29,7 +29,7 @@ namespace CyreRen.NodeManager.Tests
         private AdiNodeManager manager;
         private NodeId deviceSet;
 
-        public NodeManagerJobsTests()
+        public AdiNodeManagerTests()
         {
             AdiDevice.Reset();
             if (Directory.Exists(CacheFolder))
